@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Net.Sockets;
 
 using Crestron.SimplSharp;
-using Crestron.SimplSharp.CrestronIO;
 
 using System.Security.Cryptography.X509Certificates;
 
