@@ -21,6 +21,13 @@ namespace Tests
         public volatile string Status;
         public volatile int Closed;
 
+        // The timers of the library and the modules run on the thread pool while a test thread
+        // waits: keep threads free for them on a two-core machine.
+        static DeviceListener()
+        {
+            ThreadPool.SetMinThreads(16, 16);
+        }
+
         public DeviceListener(string ip = "127.0.0.1")
         {
             _listener = new TcpListener(IPAddress.Parse(ip), 0);

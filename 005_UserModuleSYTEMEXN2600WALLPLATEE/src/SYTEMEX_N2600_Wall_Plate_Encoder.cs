@@ -1091,7 +1091,7 @@ namespace UserModule_SYTEMEX_N2600_WALL_PLATE_ENCODER
         
     /// <summary>
     /// Starts the library connection using the current address, the PORT parameter, and the
-    /// POLLTIME parameter, which is passed as the poll interval argument cast to int.
+    /// POLLTIME parameter, which is passed as the poll interval argument cast to ushort.
     /// </summary>
     private void INIT (  SplusExecutionContext __context__ ) 
         { 
@@ -1101,7 +1101,7 @@ namespace UserModule_SYTEMEX_N2600_WALL_PLATE_ENCODER
         // the console.
         Trace( "Attempting to connect to CALLABEX encoder at {0}:{1:d}", ADDR , PORT  .Value ) ; 
         __context__.SourceCodeLine = 134;
-        ENCODER . Init ( ADDR.ToString() , (ushort)( PORT  .Value ), (int)( POLLTIME  .Value ), (ushort)( 0 ), (ushort)( 0 ) ) ; 
+        ENCODER . Init ( ADDR.ToString() , (ushort)( PORT  .Value ), (ushort)( POLLTIME  .Value ), (ushort)( 0 ), (ushort)( 0 ) ) ; 
         
         }
         

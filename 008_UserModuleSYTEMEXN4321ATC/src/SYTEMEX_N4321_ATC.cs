@@ -611,7 +611,7 @@ object SET_STREAM_OnChange_15 ( Object __EventInfo__ )
         // An 8-character buffer holds "set:" plus up to 4 digits. A 5-digit stream number such as
         // "set:32767" is 9 characters, so under the usual CrestronString fixed capacity the last
         // digit may be cut.
-        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 8, this ) ;
+        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 8, this ) ;
         
         
         __context__.SourceCodeLine = 219;
@@ -654,7 +654,7 @@ object AUDIO_GAIN_L_OnChange_16 ( Object __EventInfo__ )
         SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
         
         CrestronString VALUE;
-        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 32, this ) ;
+        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this ) ;
         
         
         __context__.SourceCodeLine = 233;
@@ -698,7 +698,7 @@ object AUDIO_GAIN_R_OnChange_17 ( Object __EventInfo__ )
         SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
         
         CrestronString VALUE;
-        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 32, this ) ;
+        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this ) ;
         
         
         __context__.SourceCodeLine = 247;
@@ -739,7 +739,7 @@ object LINE_OUT_L_OnChange_18 ( Object __EventInfo__ )
         SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
         
         CrestronString VALUE;
-        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 32, this ) ;
+        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this ) ;
         
         
         __context__.SourceCodeLine = 261;
@@ -781,7 +781,7 @@ object LINE_OUT_R_OnChange_19 ( Object __EventInfo__ )
         SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
         
         CrestronString VALUE;
-        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 32, this ) ;
+        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this ) ;
         
         
         __context__.SourceCodeLine = 276;
@@ -906,7 +906,7 @@ public void ONN4321ATCSTATE ( object __sender__ )
     // fits without truncation.
     N4321ATCEventArgs args = (N4321ATCEventArgs)__sender__;
     CrestronString MSG;
-    MSG  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 1024, this ) ;
+    MSG  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this ) ;
     
     try
     {
@@ -1209,12 +1209,12 @@ public override void LogosSplusInitialize()
     
     // The 16-character limit matches the DYNAMIC_IP_ADDRESS input length, so either source fits
     // ADDR.
-    ADDR  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 16, this );
-    CURRENT_MODEL  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 255, this );
-    CURRENT_DEVICE_NAME  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 255, this );
-    CURRENT_MAC  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 255, this );
-    CURRENT_WEBVERSION  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 255, this );
-    CURRENT_FIRMWARE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 255, this );
+    ADDR  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 16, this );
+    CURRENT_MODEL  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 255, this );
+    CURRENT_DEVICE_NAME  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 255, this );
+    CURRENT_MAC  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 255, this );
+    CURRENT_WEBVERSION  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 255, this );
+    CURRENT_FIRMWARE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 255, this );
     
     CONNECT = new Crestron.Logos.SplusObjects.DigitalInput( CONNECT__DigitalInput__, this );
     m_DigitalInputList.Add( CONNECT__DigitalInput__, CONNECT );
