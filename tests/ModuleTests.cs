@@ -124,7 +124,7 @@ namespace Tests
             get
             {
                 return new[] { "CONNECTED=1", "PLAY_LOCAL_FB=1", "VIDEO_MUTE_FB=1", "DVI_FB=1", "HDMI_AUDIO_FB=1", "SCALER_FB=1", "AES67_ENABLE_FB=1",
-                    "PORT_1_FB=1", "VIDEO_OUT_2160P30_FB=1", "OUTPUT_STREAM_FB=4321", "AUDIO_STREAM_FB=77", "PLAYLIST_FB=5",
+                    "PORT_1_FB=1", "SETTINGS_LOCK_FB=1", "FORCE_COPY_PROTECTION_AUTO_FB=1", "VIDEO_OUT_2160P30_FB=1", "OUTPUT_STREAM_FB=4321", "AUDIO_STREAM_FB=77", "PLAYLIST_FB=5", "LINE_OUT_L_FB=30", "LINE_OUT_R_FB=31",
                     "FAN_SPEED=55", "TEMPERATURE=38", "MODEL=N2422A", "DEVICE_NAME=Decoder 1", "MAC_ADDR=00:11:22:33:44:66", "WEB_VERSION=2.2",
                     "FIRMWARE=3.4.6", "INPUT_RESOLUTION=3840x2160p30" };
             }
@@ -225,6 +225,7 @@ namespace Tests
                 return new[] {
                     new[] { "VIDEO_MUTE_ON", "1", "vmute" },
                     new[] { "SET_AUDIO", "300", "seta:300" },
+                    new[] { "LINEOUT_RIGHT", "45", "lovolright:45" },
                     new[] { "KVM_USB_IP_ADDRESS", "127.0.0.5", "KVMMainIP:127.0.0.5" },
                     new[] { "SEND_IR_HEX", "0000ABCD\r\n", "sendirraw 0000ABCD\r\n" } };
             }
@@ -277,7 +278,7 @@ namespace Tests
             {
                 return new[] {
                     new[] { "RELAY_1_ON", "1", "setSettings:relay1State:close" },
-                    new[] { "SET_STREAM", "123", "set:123" },
+                    new[] { "SET_STREAM", "12345", "set:12345" },
                     new[] { "LINE_OUT_L", "40", "lovolleft:40" } };
             }
         }
@@ -286,7 +287,7 @@ namespace Tests
         {
             get
             {
-                return new[] { "CONNECTED=1", "TX_DISABLE_FB=1", "RX_ENABLE_FB=1", "RX_UNICAST_OFF_FB=1", "RELAY_1_OFF_FB=1", "RELAY_2_ON_FB=1",
+                return new[] { "CONNECTED=1", "TX_DISABLE_FB=1", "RX_ENABLE_FB=1", "RX_UNICAST_OFF_FB=1", "RXMUTE_OFF_FB=1", "RELAY_1_OFF_FB=1", "RELAY_2_ON_FB=1",
                     "OUTPUT_STREAM_FB=23456", "VOLUME_L_FB=50", "VOLUME_R_FB=51", "AUDIO_GAIN_L_FB=7", "AUDIO_GAIN_R_FB=8", "LINE_OUT_L_FB=80",
                     "LINE_OUT_R_FB=81", "MODEL=N432A", "DEVICE_NAME=Audio ATC", "MAC_ADDR=00:11:22:33:44:CC", "WEB_VERSION=4.3", "FIRMWARE=4.4.1" };
             }
@@ -303,7 +304,7 @@ namespace Tests
             {
                 return new[] {
                     new[] { "ANALOG_INPUT_ROUTE_ALL", "1", "setSettings:setAnalogIn:pcmTX\rsetSettings:setAnalogIn:danteTX" },
-                    new[] { "SET_STREAM", "123", "set:123" },
+                    new[] { "SET_STREAM", "12345", "set:12345" },
                     new[] { "AUDIO_GAIN_R", "30", "setSettings:adcRightGain:30" } };
             }
         }
@@ -312,7 +313,7 @@ namespace Tests
         {
             get
             {
-                return new[] { "CONNECTED=1", "TX_ENABLE_FB=1", "RX_UNICAST_ON_FB=1", "PELSABEX_MUTE_ON_FB=1", "DANTE_MUTE_OFF_FB=1",
+                return new[] { "CONNECTED=1", "TX_ENABLE_FB=1", "RX_DISABLE_FB=1", "RX_UNICAST_ON_FB=1", "PELSABEX_MUTE_ON_FB=1", "DANTE_MUTE_OFF_FB=1",
                     "ANALOG_INPUT_ROUTE_DANTEOUT_FB=1", "PELSABEX_RX_ROUTE_ALL_FB=1", "DANTE_RX_ROUTE_NONE_FB=1", "RELAY_1_ON_FB=1", "RELAY_2_OFF_FB=1",
                     "GPI_LEVEL_HIGH_FB=1", "SETTINGS_LOCK_FB=1", "OUTPUT_STREAM_FB=12345", "VOLUME_L_FB=60", "VOLUME_R_FB=61", "AUDIO_GAIN_L_FB=5",
                     "AUDIO_GAIN_R_FB=6", "LINE_OUT_L_FB=70", "LINE_OUT_R_FB=71", "MODEL=N4321D", "DEVICE_NAME=Audio D", "MAC_ADDR=00:11:22:33:44:BB",

@@ -105,8 +105,8 @@ namespace Tests
         public void N4321D_MapsPairsRoutesAndLevels()
         {
             var s = new N4321DEventArgs(Replies.State(Replies.N4321D));
-            Assert.Equal(new ushort[] { 1, 0, 1, 0, 1, 0, 0, 1 },
-                new[] { s.TxEnabled, s.TxDisabled, s.UnicastOn, s.UnicastOff, s.PELSABEXMuteOn, s.PELSABEXMuteOff, s.DanteMuteOn, s.DanteMuteOff });
+            Assert.Equal(new ushort[] { 1, 0, 0, 1, 1, 0, 1, 0, 0, 1 },
+                new[] { s.TxEnabled, s.TxDisabled, s.RxEnabled, s.RxDisabled, s.UnicastOn, s.UnicastOff, s.PELSABEXMuteOn, s.PELSABEXMuteOff, s.DanteMuteOn, s.DanteMuteOff });
             Assert.Equal(new ushort[] { 0, 1, 0, 0, 0, 0, 0, 1, 0, 0, 1, 0 },
                 new[] { s.InputRoutePELSABEX, s.InputRouteDante, s.InputRouteNone, s.InputRouteAll, s.PELSABEXRouteAnalog, s.PELSABEXRouteDante,
                     s.PELSABEXRouteNone, s.PELSABEXRouteAll, s.DanteRouteAnalog, s.DanteRoutePELSABEX, s.DanteRouteNone, s.DanteRouteAll });

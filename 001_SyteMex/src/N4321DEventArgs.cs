@@ -90,8 +90,8 @@ namespace SyteMex
             this.TxEnabled   = state["DISABLED"]        == "0" ? (ushort)1 : (ushort)0;
             this.TxDisabled  = state["DISABLED"]        == "1" ? (ushort)1 : (ushort)0;
 
-            this.RxEnabled   = state["RXDISABLED"]      == "1" ? (ushort)1 : (ushort)0;
-            this.RxDisabled  = state["RXDISABLED"]      == "0" ? (ushort)1 : (ushort)0;
+            this.RxEnabled   = state["RXDISABLED"]      == "0" ? (ushort)1 : (ushort)0;
+            this.RxDisabled  = state["RXDISABLED"]      == "1" ? (ushort)1 : (ushort)0;
 
             this.UnicastOn   = state["RXUNICAST"]       == "1" ? (ushort)1 : (ushort)0;
             this.UnicastOff  = state["RXUNICAST"]       == "0" ? (ushort)1 : (ushort)0;

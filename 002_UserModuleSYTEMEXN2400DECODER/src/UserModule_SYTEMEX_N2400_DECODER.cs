@@ -1605,6 +1605,18 @@ namespace UserModule_SYTEMEX_N2400_DECODER
                     __context__.SourceCodeLine = 514;
                     PORT_1_FB  .Value = (ushort) ( __SignalEventArg__.Port_1_FB ) ; 
                     }
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !(SETTINGS_LOCK_FB  .Value == __SignalEventArg__ .Settings_Lock_FB) ))  ) ) 
+                    { 
+                    SETTINGS_LOCK_FB  .Value = (ushort) ( __SignalEventArg__.Settings_Lock_FB ) ; 
+                    }
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !(FORCE_COPY_PROTECTION_ON_FB  .Value == __SignalEventArg__ .Force_Copy_Protection_On_FB) ))  ) ) 
+                    { 
+                    FORCE_COPY_PROTECTION_ON_FB  .Value = (ushort) ( __SignalEventArg__.Force_Copy_Protection_On_FB ) ; 
+                    }
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !(FORCE_COPY_PROTECTION_AUTO_FB  .Value == __SignalEventArg__ .Force_Copy_Protection_Auto_FB) ))  ) ) 
+                    { 
+                    FORCE_COPY_PROTECTION_AUTO_FB  .Value = (ushort) ( __SignalEventArg__.Force_Copy_Protection_Auto_FB ) ; 
+                    }
                 
                 __context__.SourceCodeLine = 516;
                 // The video-out feedbacks are set one by one from separate flags, in the same
@@ -1748,20 +1760,20 @@ namespace UserModule_SYTEMEX_N2400_DECODER
                     }
                 
                 __context__.SourceCodeLine = 550;
-                // The reported left gain drives LINE_OUT_L_FB. This is the feedback for the
-                // unchecked LINE_OUT_L level.
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !(LINE_OUT_L_FB  .Value == __SignalEventArg__ .Audio_Gain_L_FB) ))  ) ) 
+                // The reported left line-out level drives LINE_OUT_L_FB. This is the feedback for
+                // the unchecked LINE_OUT_L level.
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !(LINE_OUT_L_FB  .Value == __SignalEventArg__ .LineOutL) ))  ) ) 
                     { 
                     __context__.SourceCodeLine = 550;
-                    LINE_OUT_L_FB  .Value = (ushort) ( __SignalEventArg__.Audio_Gain_L_FB ) ; 
+                    LINE_OUT_L_FB  .Value = (ushort) ( __SignalEventArg__.LineOutL ) ; 
                     }
                 
                 __context__.SourceCodeLine = 551;
-                // The reported right gain drives LINE_OUT_R_FB.
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !(LINE_OUT_R_FB  .Value == __SignalEventArg__ .Audio_Gain_R_FB) ))  ) ) 
+                // The reported right line-out level drives LINE_OUT_R_FB.
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !(LINE_OUT_R_FB  .Value == __SignalEventArg__ .LineOutR) ))  ) ) 
                     { 
                     __context__.SourceCodeLine = 551;
-                    LINE_OUT_R_FB  .Value = (ushort) ( __SignalEventArg__.Audio_Gain_R_FB ) ; 
+                    LINE_OUT_R_FB  .Value = (ushort) ( __SignalEventArg__.LineOutR ) ; 
                     }
                 
                 __context__.SourceCodeLine = 552;

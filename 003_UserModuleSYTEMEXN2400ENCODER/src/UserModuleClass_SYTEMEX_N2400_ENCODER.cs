@@ -1046,10 +1046,10 @@ public void ONDEVICECONNECTED ( object __sender__ )
                 }
                 
             __context__.SourceCodeLine = 432;
-            if ( Functions.TestForTrue ( Functions.BoolToInt (HDMI_ONLY_FB  .Value != args . Low_Power_Mode) ) ) 
+            if ( Functions.TestForTrue ( Functions.BoolToInt (HDMI_ONLY_FB  .Value != args . HDMI_Only) ) ) 
                 {
                 __context__.SourceCodeLine = 432;
-                HDMI_ONLY_FB  .Value = (ushort) ( args.Low_Power_Mode ) ; 
+                HDMI_ONLY_FB  .Value = (ushort) ( args.HDMI_Only ) ; 
                 }
                 
             __context__.SourceCodeLine = 434;
@@ -1060,17 +1060,17 @@ public void ONDEVICECONNECTED ( object __sender__ )
                 }
                 
             __context__.SourceCodeLine = 435;
-            if ( Functions.TestForTrue ( Functions.BoolToInt (HDMI_DVI_FB  .Value != args . HDMI_Only) ) ) 
+            if ( Functions.TestForTrue ( Functions.BoolToInt (HDMI_DVI_FB  .Value != args . HDMI_VGA) ) ) 
                 {
                 __context__.SourceCodeLine = 435;
-                HDMI_DVI_FB  .Value = (ushort) ( args.HDMI_Only ) ; 
+                HDMI_DVI_FB  .Value = (ushort) ( args.HDMI_VGA ) ; 
                 }
                 
             __context__.SourceCodeLine = 436;
-            if ( Functions.TestForTrue ( Functions.BoolToInt (VGA_HDMI_FB  .Value != args . HDMI_VGA) ) ) 
+            if ( Functions.TestForTrue ( Functions.BoolToInt (VGA_HDMI_FB  .Value != args . VGA_HDMI) ) ) 
                 {
                 __context__.SourceCodeLine = 436;
-                VGA_HDMI_FB  .Value = (ushort) ( args.HDMI_VGA ) ; 
+                VGA_HDMI_FB  .Value = (ushort) ( args.VGA_HDMI ) ; 
                 }
                 
             __context__.SourceCodeLine = 437;

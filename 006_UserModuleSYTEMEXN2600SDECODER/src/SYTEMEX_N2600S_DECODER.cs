@@ -675,9 +675,8 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                     } 
                 
                 __context__.SourceCodeLine = 304;
-                // This command separates the level with a space rather than the colon used for the
-                // left channel; for example, an input of 40 produces "lovolright 40".
-                MakeString ( CMD , "lovolright {0:d}", LINEOUT_RIGHT  .UshortValue ) ; 
+                // For example, an input of 40 produces "lovolright:40".
+                MakeString ( CMD , "lovolright:{0:d}", LINEOUT_RIGHT  .UshortValue ) ; 
                 __context__.SourceCodeLine = 305;
                 DECODER . SendCommand ( CMD .ToString() ) ; 
                 

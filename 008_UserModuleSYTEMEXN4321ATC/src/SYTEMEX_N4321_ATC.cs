@@ -608,10 +608,8 @@ object SET_STREAM_OnChange_15 ( Object __EventInfo__ )
         SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
         
         CrestronString VALUE;
-        // An 8-character buffer holds "set:" plus up to 4 digits. A 5-digit stream number such as
-        // "set:32767" is 9 characters, so under the usual CrestronString fixed capacity the last
-        // digit may be cut.
-        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 8, this ) ;
+        // A 16-character buffer holds "set:" and the largest accepted number, "set:32767".
+        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 16, this ) ;
         
         
         __context__.SourceCodeLine = 219;
@@ -1027,10 +1025,10 @@ public void ONN4321ATCSTATE ( object __sender__ )
             }
         
         __context__.SourceCodeLine = 349;
-        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( RXMUTE_OFF_FB  .Value != args . RxMuteOn ))  ) ) 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( RXMUTE_OFF_FB  .Value != args . RxMuteOff ))  ) ) 
             { 
             __context__.SourceCodeLine = 349;
-            RXMUTE_OFF_FB  .Value = (ushort) ( args.RxMuteOn ) ; 
+            RXMUTE_OFF_FB  .Value = (ushort) ( args.RxMuteOff ) ; 
             }
         
         __context__.SourceCodeLine = 350;

@@ -911,7 +911,7 @@ object SET_STREAM_OnChange_35(Object __EventInfo__)
     try
     {
         CrestronString __command__;
-        __command__  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 8, this );
+        __command__  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 16, this );
         
         
         SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
