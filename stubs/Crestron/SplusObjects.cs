@@ -29,9 +29,6 @@ namespace Crestron.Logos.SplusObjects
 
     public class SignalEventArgs : EventArgs
     {
-        public readonly Signal Signal;
-
-        public SignalEventArgs(Signal signal) { Signal = signal; }
     }
 
     public class SplusExecutionContext
@@ -159,14 +156,12 @@ namespace Crestron.Logos.SplusObjects
 
     public abstract class Signal
     {
-        public readonly uint Index;
         public readonly SplusObject Module;
 
         public string Name { get; internal set; }
 
         protected Signal(uint index, SplusObject module)
         {
-            Index = index;
             Module = module;
         }
 
@@ -176,10 +171,10 @@ namespace Crestron.Logos.SplusObjects
             throw new InvalidOperationException(Name + " is an output");
         }
 
-        protected static void Run(List<InputChangeHandlerWrapper> handlers, Signal signal)
+        protected static void Run(List<InputChangeHandlerWrapper> handlers)
         {
             foreach (var wrapper in handlers.ToArray())
-                wrapper.Handler(new SignalEventArgs(signal));
+                wrapper.Handler(new SignalEventArgs());
         }
     }
 
@@ -199,7 +194,7 @@ namespace Crestron.Logos.SplusObjects
             if (value == Value)
                 return;
             Value = value;
-            Run(value == 1 ? OnDigitalPush : OnDigitalRelease, this);
+            Run(value == 1 ? OnDigitalPush : OnDigitalRelease);
         }
     }
 
@@ -214,28 +209,28 @@ namespace Crestron.Logos.SplusObjects
         public override void Set(string text)
         {
             UshortValue = ushort.Parse(text);
-            Run(OnAnalogChange, this);
+            Run(OnAnalogChange);
         }
     }
 
     public class StringInput : Signal
     {
         public readonly List<InputChangeHandlerWrapper> OnSerialChange = new List<InputChangeHandlerWrapper>();
-        public readonly int Capacity;
+        readonly int _capacity;
 
         public string Value { get; internal set; }
 
         public StringInput(uint index, int capacity, SplusObject module) : base(index, module)
         {
-            Capacity = capacity;
+            _capacity = capacity;
             Value = "";
         }
 
         /// <summary>New text replaces what the input holds, then runs the change handlers.</summary>
         public override void Set(string text)
         {
-            Value = Cut(Received(text), Capacity);
-            Run(OnSerialChange, this);
+            Value = Cut(Received(text), _capacity);
+            Run(OnSerialChange);
         }
 
         protected virtual string Received(string text) { return text; }
