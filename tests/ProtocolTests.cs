@@ -38,13 +38,14 @@ namespace Tests
         }
 
         [Fact]
-        public void Process_RaisesOnlyOnceEveryKeyIsKnownAndKeepsEarlierValues()
+        public void Process_RaisesOnlyOnceEveryKeyIsKnownAndKeepsEarlierValuesAndSplitLines()
         {
             var raised = new List<IStatus>();
             var protocol = Protocol(raised);
             var reply = Replies.Text(Replies.N4321ATC);
-            int ip = reply.IndexOf("IP:");
-            protocol.Process(new ReceiveEventArgs(reply.Substring(0, ip)));
+            int ip = reply.IndexOf("IP:"), stream = reply.IndexOf("RXSTREAM:23") + 11;
+            protocol.Process(new ReceiveEventArgs(reply.Substring(0, stream)));
+            protocol.Process(new ReceiveEventArgs(reply.Substring(stream, ip - stream)));
             Assert.Empty(raised);
             protocol.Process(new ReceiveEventArgs(reply.Substring(ip)));
             var status = Assert.IsType<N4321ATCEventArgs>(Assert.Single(raised));

@@ -21,8 +21,9 @@ namespace Tests
             Assert.Equal(new[] { "N2412A", "Encoder 1", "00:11:22:33:44:55", "2.1", "3.4.5", "1920x1080p60", "127.0.0.1" },
                 new[] { s.Model, s.Name, s.Mac, s.WebVersion, s.SoftwareVersion, s.InputResolution, s.IP });
 
-            s = new N2400EncoderEventArgs(Replies.State(Replies.N2400Encoder, "VSRC:VGA Only", "VSTS:1"));
+            s = new N2400EncoderEventArgs(Replies.State(Replies.N2400Encoder, "VSRC:VGA Only", "VSTS:1", "DVIINPUT:disconnected"));
             Assert.Equal(new ushort[] { 0, 1, 0, 0, 1, 0 }, new[] { s.HDMI_Only, s.DVI_Only, s.HDMI_VGA, s.VGA_HDMI, s.HDMI_Active, s.VGA_Active });
+            Assert.Equal(new ushort[] { 0, 1, 0 }, new[] { s.DVI_FB, s.HDMIConnection, s.VGA_Connection });
             Assert.Throws<FormatException>(() => new N2400EncoderEventArgs(Replies.State(Replies.N2400Encoder, "STREAM:x")));
         }
 

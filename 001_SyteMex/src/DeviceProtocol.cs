@@ -134,6 +134,8 @@ namespace SyteMex
         /// </summary>
         private Dictionary<string, string> State = new Dictionary<string, string>();
         private StatusCreator StatusFactory = new StatusCreator();
+        // The text after the last '\r' of a read, an unfinished line that the next read completes.
+        private string _partial = "";
 
         string[] modelKeys = new string[]{
 			"PELSABEX_RXGEN2",
@@ -152,9 +154,10 @@ namespace SyteMex
 		
         public void Process (ReceiveEventArgs e)
 		{
-			string data = e.Data;
+			string data = _partial + e.Data;
 			string[] lines = data.Split ('\r');
-			foreach (string line in lines) {
+			_partial = lines [lines.Length - 1];
+			foreach (string line in lines.Take (lines.Length - 1)) {
 				// The device can prefix a line with "unknown Command"; removing it leaves the real
 				// key/value text.
 				string s = line.Contains ("unknown Command") ? line.Replace ("unknown Command", "") : line;

@@ -76,7 +76,7 @@ namespace SyteMex
             HDMI_VGA = (state["VSRC"] == "HDMI/VGA") ? (ushort)1 : (ushort)0;
             VGA_HDMI = (state["VSRC"] == "VGA/HDMI") ? (ushort)1 : (ushort)0;
             HDMIConnection = (state["HDET"] == "on") ? (ushort)1 : (ushort)0;
-            VGA_Connection = (state["HDET"] == "on") ? (ushort)1 : (ushort)0;
+            VGA_Connection = (state["DVIINPUT"] == "connected") ? (ushort)1 : (ushort)0;
             // Only VSTS "1" or "2" sets a flag. Other values leave both at 0.
             HDMI_Active = (state["VSTS"] == "1") ? (ushort)1 : (ushort)0;
             VGA_Active = (state["VSTS"] == "2") ? (ushort)1 : (ushort)0;
