@@ -644,7 +644,7 @@ object PLAYLIST_OnChange_26 ( Object __EventInfo__ )
         // characters). A two-digit value would be truncated by MakeString.
         CrestronString VAR1__local = new CrestronString( CrestronStringEncoding.eEncodingASCII, 8, this );
         __context__.SourceCodeLine = 288;
-        if ( Functions.TestForTrue ( Functions.BoolToInt (PLAYLIST  .UshortValue > 8) ) ) 
+        if ( Functions.TestForTrue ( Functions.BoolToInt (PLAYLIST  .UshortValue > 7) ) ) 
             { 
             __context__.SourceCodeLine = 290;
             Trace( "Playlist is out of range, must be between 0 and 7") ; 

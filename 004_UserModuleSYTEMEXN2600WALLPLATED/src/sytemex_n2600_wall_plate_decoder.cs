@@ -525,8 +525,8 @@ namespace UserModule_SYTEMEX_N2600_WALL_PLATE_DECODER
                 COMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16, this );
                 
                 __SignalEventArg__.SourceCodeLine = 257;
-                // Values 0 to 8 pass. For example, 3 sends "local:3", and 9 is refused.
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( PLAYLIST.UshortValue > 8))  ) ) 
+                // Values 0 to 7 pass. For example, 3 sends "local:3", and 8 is refused.
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( PLAYLIST.UshortValue > 7))  ) ) 
                     { 
                     __SignalEventArg__.SourceCodeLine = 259;
                     Trace( "Playlist is out of range, must be between 0 and 7") ; 

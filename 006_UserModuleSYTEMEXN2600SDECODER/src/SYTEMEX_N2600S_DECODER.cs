@@ -596,9 +596,8 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                 
                 
                 __context__.SourceCodeLine = 271;
-                // The check rejects only values above 8, so 8 itself is still sent even though the
-                // message gives 0 to 7 as the range.
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( PLAYLIST  .UshortValue > 8))  ) ) 
+                // Values above 7 are refused, as the message says.
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( PLAYLIST  .UshortValue > 7))  ) ) 
                     { 
                     __context__.SourceCodeLine = 273;
                     Trace( "Playlist is out of range, must be between 0 and 7") ; 
