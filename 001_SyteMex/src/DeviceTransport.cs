@@ -99,8 +99,8 @@ namespace SyteMex
                     {
                         // Receiving starts only once connected; recv then re-arms itself after
                         // each chunk.
-                        SocketErrorCodes playingAttempt = _client.ReceiveDataAsync(recv);
-                        _log.Notice("CLIENT_CONN_STATE: {0}", playingAttempt.ToString());
+                        SocketErrorCodes receiveResult = _client.ReceiveDataAsync(recv);
+                        _log.Notice("CLIENT_CONN_STATE: {0}", receiveResult.ToString());
                         _log.Notice("CLIENT_IP: {0}", client.AddressClientConnectedTo);
                         // ClientConnected is raised without a null check, so it needs a subscriber
                         // before Start.

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Net.Sockets;
 
 using Crestron.SimplSharp;
-
-using System.Security.Cryptography.X509Certificates;
 
 namespace SyteMex
 {

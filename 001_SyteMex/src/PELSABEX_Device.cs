@@ -1,6 +1,5 @@
 using System;
 using Crestron.SimplSharp;
-using SyteMex;
 
 namespace SyteMex
 {
@@ -70,9 +69,9 @@ namespace SyteMex
             pollTime = polltime * 10;
             // Integer division drops fractions, so 1500 ms prints as 1 second.
             CrestronConsole.PrintLine("Setting Poll Time to {0} seconds", pollTime / 1000);
-            bool isDbgEnabled = false;
+            bool logDateTime = false;
 
-            _log = new Log(logToFile == 1, logToConsole == 1, isDbgEnabled);
+            _log = new Log(logToFile == 1, logToConsole == 1, logDateTime);
 
             // A period of -1 creates the timer without starting it. Polling begins only when
             // Connected arms it.
