@@ -642,7 +642,7 @@ object PLAYLIST_OnChange_26 ( Object __EventInfo__ )
         SplusExecutionContext __context__ = SplusThreadStartCode( __eventInfo__ );
         // The 8-character buffer fits "local:" plus a single digit, for example "local:7" (7
         // characters). A two-digit value would be truncated by MakeString.
-        CrestronString VAR1__local = new CrestronString( CrestronStringEncoding.eEncodingASCII, 8, this );
+        CrestronString COMMAND = new CrestronString( CrestronStringEncoding.eEncodingASCII, 8, this );
         __context__.SourceCodeLine = 288;
         if ( Functions.TestForTrue ( Functions.BoolToInt (PLAYLIST  .UshortValue > 7) ) ) 
             { 
@@ -660,9 +660,9 @@ object PLAYLIST_OnChange_26 ( Object __EventInfo__ )
         __context__.SourceCodeLine = 294;
         // Builds the same command as the PLAY_LOCAL button, but with the analog value as the
         // playlist number. For example, PLAYLIST = 3 gives "local:3".
-        MakeString ( VAR1__local , "local:{0:d}", (ushort)PLAYLIST  .UshortValue) ; 
+        MakeString ( COMMAND , "local:{0:d}", (ushort)PLAYLIST  .UshortValue) ; 
         __context__.SourceCodeLine = 295;
-        ENCODER . SendCommand( VAR1__local .ToString() ) ; 
+        ENCODER . SendCommand( COMMAND .ToString() ) ; 
         }
         catch(Exception e) { ObjectCatchHandler(e); }
     finally { ObjectFinallyHandler(__eventInfo__); }
@@ -676,7 +676,7 @@ object AUDIO_GAIN_L_OnChange_27 ( Object __EventInfo__ )
     try
     {
         SplusExecutionContext __context__ = SplusThreadStartCode( __eventInfo__ );
-        CrestronString VAR1__local = new CrestronString( CrestronStringEncoding.eEncodingASCII, 32, this );
+        CrestronString COMMAND = new CrestronString( CrestronStringEncoding.eEncodingASCII, 32, this );
         __context__.SourceCodeLine = 302;
         // Values above 100 are rejected with a trace message and are not clamped, so the encoder
         // keeps its previous gain. An analog input cannot be negative, so 0 to 100 is the full
@@ -697,9 +697,9 @@ object AUDIO_GAIN_L_OnChange_27 ( Object __EventInfo__ )
         __context__.SourceCodeLine = 308;
         // For example, AUDIO_GAIN_L = 75 produces "setSettings:adcLeftGain:75", which easily fits
         // the 32-character buffer.
-        MakeString ( VAR1__local , "setSettings:adcLeftGain:{0:d}", (ushort)AUDIO_GAIN_L  .UshortValue) ; 
+        MakeString ( COMMAND , "setSettings:adcLeftGain:{0:d}", (ushort)AUDIO_GAIN_L  .UshortValue) ; 
         __context__.SourceCodeLine = 309;
-        ENCODER . SendCommand( VAR1__local .ToString() ) ; 
+        ENCODER . SendCommand( COMMAND .ToString() ) ; 
         }
         catch(Exception e) { ObjectCatchHandler(e); }
     finally { ObjectFinallyHandler(__eventInfo__); }
@@ -713,7 +713,7 @@ object AUDIO_GAIN_R_OnChange_28 ( Object __EventInfo__ )
     try
     {
         SplusExecutionContext __context__ = SplusThreadStartCode( __eventInfo__ );
-        CrestronString VAR1__local = new CrestronString( CrestronStringEncoding.eEncodingASCII, 32, this );
+        CrestronString COMMAND = new CrestronString( CrestronStringEncoding.eEncodingASCII, 32, this );
         __context__.SourceCodeLine = 316;
         // This check has the same 0 to 100 rule as the left channel. Out-of-range values are
         // traced and dropped, not clamped.
@@ -732,9 +732,9 @@ object AUDIO_GAIN_R_OnChange_28 ( Object __EventInfo__ )
         
         __context__.SourceCodeLine = 322;
         // For example, AUDIO_GAIN_R = 40 produces "setSettings:adcRightGain:40".
-        MakeString ( VAR1__local , "setSettings:adcRightGain:{0:d}", (ushort)AUDIO_GAIN_R  .UshortValue) ; 
+        MakeString ( COMMAND , "setSettings:adcRightGain:{0:d}", (ushort)AUDIO_GAIN_R  .UshortValue) ; 
         __context__.SourceCodeLine = 323;
-        ENCODER . SendCommand( VAR1__local .ToString() ) ; 
+        ENCODER . SendCommand( COMMAND .ToString() ) ; 
         }
         catch(Exception e) { ObjectCatchHandler(e); }
     finally { ObjectFinallyHandler(__eventInfo__); }
@@ -751,13 +751,13 @@ object SEND_SERIAL_PRESET_OnChange_29 ( Object __EventInfo__ )
         // The buffer holds 263 characters: the 8-character "sendser:" prefix plus the
         // 255-character maximum of the input. The longest preset name therefore fits without
         // truncation.
-        CrestronString VAR1__local = new CrestronString( CrestronStringEncoding.eEncodingASCII, 263, this );
+        CrestronString COMMAND = new CrestronString( CrestronStringEncoding.eEncodingASCII, 263, this );
         __context__.SourceCodeLine = 330;
         // The preset text is passed as is, with no check for spaces or empty strings. An empty
         // change still sends a bare "sendser:".
-        MakeString ( VAR1__local , "sendser:{0}", SEND_SERIAL_PRESET ) ; 
+        MakeString ( COMMAND , "sendser:{0}", SEND_SERIAL_PRESET ) ; 
         __context__.SourceCodeLine = 331;
-        ENCODER . SendCommand( VAR1__local .ToString() ) ; 
+        ENCODER . SendCommand( COMMAND .ToString() ) ; 
         }
         catch(Exception e) { ObjectCatchHandler(e); }
     finally { ObjectFinallyHandler(__eventInfo__); }
@@ -773,12 +773,12 @@ object SEND_IR_PRESET_OnChange_30 ( Object __EventInfo__ )
         SplusExecutionContext __context__ = SplusThreadStartCode( __eventInfo__ );
         // As with the serial preset, 263 = 7 for "sendir:" + 255 for the input, leaving one
         // character of slack.
-        CrestronString VAR1__local = new CrestronString( CrestronStringEncoding.eEncodingASCII, 263, this );
+        CrestronString COMMAND = new CrestronString( CrestronStringEncoding.eEncodingASCII, 263, this );
         __context__.SourceCodeLine = 338;
         // The text is not validated. Whatever the serial input holds is appended after "sendir:".
-        MakeString ( VAR1__local , "sendir:{0}", SEND_IR_PRESET ) ; 
+        MakeString ( COMMAND , "sendir:{0}", SEND_IR_PRESET ) ; 
         __context__.SourceCodeLine = 339;
-        ENCODER . SendCommand( VAR1__local .ToString() ) ; 
+        ENCODER . SendCommand( COMMAND .ToString() ) ; 
         }
         catch(Exception e) { ObjectCatchHandler(e); }
     finally { ObjectFinallyHandler(__eventInfo__); }
@@ -809,10 +809,10 @@ object SEND_IR_HEX_OnChange_32 ( Object __EventInfo__ )
     try
     {
         SplusExecutionContext __context__ = SplusThreadStartCode( __eventInfo__ );
-        CrestronString VAR1__local = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16834, this );
-        CrestronString VAR2__local = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16834, this );
+        CrestronString COMMAND = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16834, this );
+        CrestronString FILTERED_BUFFER = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16834, this );
         
-        ushort VAR3__local = 0;
+        ushort SPACE_INDEX = 0;
         
         
         __context__.SourceCodeLine = 353;
@@ -820,11 +820,11 @@ object SEND_IR_HEX_OnChange_32 ( Object __EventInfo__ )
         // returns an empty string while no complete line has arrived. Partial data stays in the
         // input buffer until the terminator shows up, so the hex code may arrive across several
         // changes.
-        VAR2__local  .UpdateValue ( Functions.Gather ( "\r\n" , SEND_IR_HEX  , 100 )  ) ; 
+        FILTERED_BUFFER  .UpdateValue ( Functions.Gather ( "\r\n" , SEND_IR_HEX  , 100 )  ) ; 
         __context__.SourceCodeLine = 355;
         // An empty result means no complete CR LF-terminated line is buffered yet. Nothing is
         // sent, and the partial text stays in the input to be joined with the next change.
-        if ( Functions.TestForTrue ( Functions.BoolToInt (Functions.Length( VAR2__local ) == 0) ) ) 
+        if ( Functions.TestForTrue ( Functions.BoolToInt (Functions.Length( FILTERED_BUFFER ) == 0) ) ) 
             { 
             __context__.SourceCodeLine = 355;
             return  this ; 
@@ -838,11 +838,11 @@ object SEND_IR_HEX_OnChange_32 ( Object __EventInfo__ )
         __context__.SourceCodeLine = 357;
         // Find returns a 1-based position, or 0 when there is no match, so any value above 0 means
         // the line contains a space. For example, in "0000 006D" the space is at position 5.
-        VAR3__local = (ushort) ( Functions.Find( " ", VAR2__local ) ) ; 
+        SPACE_INDEX = (ushort) ( Functions.Find( " ", FILTERED_BUFFER ) ) ; 
         __context__.SourceCodeLine = 358;
         // A code containing a space is dropped whole, not trimmed, and only a trace message is
         // written. The gathered text has already been taken from the input, so it is not retried.
-        if ( Functions.TestForTrue ( Functions.BoolToInt (VAR3__local > 0) ) ) 
+        if ( Functions.TestForTrue ( Functions.BoolToInt (SPACE_INDEX > 0) ) ) 
             { 
             __context__.SourceCodeLine = 360;
             Trace( "Spaces are not allowed in the hex codes, skipping") ; 
@@ -856,11 +856,11 @@ object SEND_IR_HEX_OnChange_32 ( Object __EventInfo__ )
             }
         
         __context__.SourceCodeLine = 365;
-        // The CR LF that Gather kept at the end of the line is part of VAR2__local, so it is
+        // The CR LF that Gather kept at the end of the line is part of FILTERED_BUFFER, so it is
         // included in the sendirraw command text.
-        MakeString ( VAR1__local , "sendirraw:{0}", VAR2__local ) ; 
+        MakeString ( COMMAND , "sendirraw:{0}", FILTERED_BUFFER ) ; 
         __context__.SourceCodeLine = 366;
-        ENCODER . SendCommand( VAR1__local .ToString() ) ; 
+        ENCODER . SendCommand( COMMAND .ToString() ) ; 
         }
         catch(Exception e) { ObjectCatchHandler(e); }
     finally { ObjectFinallyHandler(__eventInfo__); }
@@ -924,7 +924,7 @@ public void ONDEVICECONNECTED ( object __sender__ )
     public void ONN2400ENCODER ( object __sender__ ) 
         { 
         SyteMex.N2400EncoderEventArgs args = (SyteMex.N2400EncoderEventArgs) __sender__;
-        CrestronString VAR1__local = new CrestronString( CrestronStringEncoding.eEncodingASCII, 255, this );
+        CrestronString MESSAGE = new CrestronString( CrestronStringEncoding.eEncodingASCII, 255, this );
         try
         {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -938,9 +938,9 @@ public void ONDEVICECONNECTED ( object __sender__ )
                 }
                 
             __context__.SourceCodeLine = 391;
-            MakeString ( VAR1__local , "RX_MODEL: {0}", args . Model ) ; 
+            MakeString ( MESSAGE , "RX_MODEL: {0}", args . Model ) ; 
             __context__.SourceCodeLine = 392;
-            LOG (  __context__ , VAR1__local ) ; 
+            LOG (  __context__ , MESSAGE ) ; 
             __context__.SourceCodeLine = 394;
             // The string comparison against the cached CURRENT_ value avoids re-driving an
             // unchanged serial output on every poll. The cache starts empty, so the first report
