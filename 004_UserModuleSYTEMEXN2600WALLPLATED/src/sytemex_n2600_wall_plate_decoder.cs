@@ -162,561 +162,561 @@ namespace UserModule_SYTEMEX_N2600_WALL_PLATE_DECODER
             
         object CONNECT_OnPush_0 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 146;
+                __context__.SourceCodeLine = 146;
                 // Pushes in the first 0.3 s after start-up are ignored, and CONNECT must be
                 // released and pushed again to connect.
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt (READY == 1))  ) ) 
                     { 
-                    __SignalEventArg__.SourceCodeLine = 146;
-                    INIT (  __SignalEventArg__ ) ; 
+                    __context__.SourceCodeLine = 146;
+                    INIT (  __context__ ) ; 
                     } 
                 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object CONNECT_OnRelease_1 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 151;
+                __context__.SourceCodeLine = 151;
                 // Release stops the device and clears CONNECTED locally. It does not wait for a
                 // disconnect event, so the output drops even if no event ever comes.
                 DECODER . Stop ( ) ; 
-                __SignalEventArg__.SourceCodeLine = 152;
+                __context__.SourceCodeLine = 152;
                 CONNECTED  .Value = (ushort) ( 0 ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object PLAY_LIVE_OnPush_2 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 157;
+                __context__.SourceCodeLine = 157;
                 // Push-only commands have no release action. Device state comes back only through
                 // the status event, not from these handlers.
                 DECODER . SendCommand ( "live" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object PLAY_LOCAL_OnPush_3 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 162;
+                __context__.SourceCodeLine = 162;
                 // The fixed playlist 1 is used here. The PLAYLIST input lets any number be chosen.
                 DECODER . SendCommand ( "local:1" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object PLAY_OFF_OnPush_4 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 167;
+                __context__.SourceCodeLine = 167;
                 DECODER . SendCommand ( "off" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object MUTE_ON_OnPush_5 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 172;
+                __context__.SourceCodeLine = 172;
                 DECODER . SendCommand ( "mute" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object MUTE_OFF_OnPush_6 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 177;
+                __context__.SourceCodeLine = 177;
                 DECODER . SendCommand ( "unmute" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object HDMI_ON_OnPush_7 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 182;
+                __context__.SourceCodeLine = 182;
                 DECODER . SendCommand ( "hdmiOn" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object HDMI_OFF_OnPush_8 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 187;
+                __context__.SourceCodeLine = 187;
                 DECODER . SendCommand ( "hdmiOff" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object KVM_ENABLE_OnPush_9 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 192;
+                __context__.SourceCodeLine = 192;
                 DECODER . SendCommand ( "setSettings:kvmEnable:on" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object KVM_DISABLE_OnPush_10 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 197;
+                __context__.SourceCodeLine = 197;
                 DECODER . SendCommand ( "setSettings:kvmEnable:off" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object USB_ENABLE_OnPush_11 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 202;
+                __context__.SourceCodeLine = 202;
                 DECODER . SendCommand ( "setSettings:usbEnable:on" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object USB_DISABLE_OnPush_12 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 207;
+                __context__.SourceCodeLine = 207;
                 DECODER . SendCommand ( "setSettings:usbEnable:off" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object RECEIVE_H26X_OnPush_13 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 212;
+                __context__.SourceCodeLine = 212;
                 DECODER . SendCommand ( "setSettings:ReceiveSrc:H26X" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object RECEIVE_MWC_OnPush_14 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 217;
+                __context__.SourceCodeLine = 217;
                 DECODER . SendCommand ( "setSettings:ReceiveSrc:MWC" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object REBOOT_OnPush_15 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 222;
+                __context__.SourceCodeLine = 222;
                 // The reboot is sent as a settings write. Expect the connection to drop and
                 // CONNECTED to follow through the connection event.
                 DECODER . SendCommand ( "setSettings:reboot:reboot" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object SET_STREAM_OnChange_16 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 CrestronString COMMAND;
                 // Sixteen characters is enough for the longest command here, "set:32767", which is
                 // 9 characters.
                 COMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16, this );
                 
-                __SignalEventArg__.SourceCodeLine = 229;
+                __context__.SourceCodeLine = 229;
                 // The analog input can reach 65535. Values above 32767 are refused before sending.
                 // For example, 40000 sends nothing, while 32767 sends "set:32767".
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( SET_STREAM.UshortValue > 32767 ))  ) ) 
                     { 
-                    __SignalEventArg__.SourceCodeLine = 231;
-                    LOG (  __SignalEventArg__ , "Stream number can't exceed 32767, skipping") ; 
-                    __SignalEventArg__.SourceCodeLine = 232;
+                    __context__.SourceCodeLine = 231;
+                    LOG (  __context__ , "Stream number can't exceed 32767, skipping") ; 
+                    __context__.SourceCodeLine = 232;
                     return this;
                     } 
                 
-                __SignalEventArg__.SourceCodeLine = 235;
+                __context__.SourceCodeLine = 235;
                 MakeString ( COMMAND , "set:{0:d}" ,  SET_STREAM.UshortValue ) ; 
-                __SignalEventArg__.SourceCodeLine = 236;
+                __context__.SourceCodeLine = 236;
                 DECODER . SendCommand ( COMMAND .ToString() ) ; 
                 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object SET_AUDIO_OnChange_17 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 CrestronString COMMAND;
                 COMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16, this );
                 
-                __SignalEventArg__.SourceCodeLine = 243;
+                __context__.SourceCodeLine = 243;
                 // Same 32767 limit as the video stream. For example, 5 sends "seta:5".
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt (SET_AUDIO.UshortValue > 32767))  ) ) 
                     { 
-                    __SignalEventArg__.SourceCodeLine = 245;
-                    LOG (  __SignalEventArg__ , "Audio stream number can't exceed 32767, skipping") ; 
-                    __SignalEventArg__.SourceCodeLine = 246;
+                    __context__.SourceCodeLine = 245;
+                    LOG (  __context__ , "Audio stream number can't exceed 32767, skipping") ; 
+                    __context__.SourceCodeLine = 246;
                     return this;
                     } 
                 
-                __SignalEventArg__.SourceCodeLine = 249;
+                __context__.SourceCodeLine = 249;
                 MakeString ( COMMAND , "seta:{0:d}" ,  SET_AUDIO.UshortValue ) ; 
-                __SignalEventArg__.SourceCodeLine = 250;
+                __context__.SourceCodeLine = 250;
                 DECODER . SendCommand ( COMMAND .ToString() ) ; 
                 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object PLAYLIST_OnChange_18 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 CrestronString COMMAND;
                 COMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16, this );
                 
-                __SignalEventArg__.SourceCodeLine = 257;
+                __context__.SourceCodeLine = 257;
                 // Values 0 to 7 pass. For example, 3 sends "local:3", and 8 is refused.
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( PLAYLIST.UshortValue > 7))  ) ) 
                     { 
-                    __SignalEventArg__.SourceCodeLine = 259;
+                    __context__.SourceCodeLine = 259;
                     Trace( "Playlist is out of range, must be between 0 and 7") ; 
-                    __SignalEventArg__.SourceCodeLine = 260;
+                    __context__.SourceCodeLine = 260;
                     return this;
                     } 
                 
-                __SignalEventArg__.SourceCodeLine = 263;
+                __context__.SourceCodeLine = 263;
                 MakeString ( COMMAND , "local:{0:d}" ,  PLAYLIST.UshortValue ) ; 
-                __SignalEventArg__.SourceCodeLine = 264;
+                __context__.SourceCodeLine = 264;
                 DECODER . SendCommand ( COMMAND .ToString() ) ; 
                 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object LINEOUT_LEFT_OnChange_19 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 CrestronString COMMAND;
                 COMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16, this );
                 
-                __SignalEventArg__.SourceCodeLine = 271;
+                __context__.SourceCodeLine = 271;
                 // Levels run from 0 to 100. For example, 75 sends "lovolleft:75".
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( LINEOUT_LEFT.UshortValue > 100))  ) ) 
                     { 
-                    __SignalEventArg__.SourceCodeLine = 273;
-                    LOG (  __SignalEventArg__ , "Line Out Left Level can't exceed 100, skipping") ; 
-                    __SignalEventArg__.SourceCodeLine = 274;
+                    __context__.SourceCodeLine = 273;
+                    LOG (  __context__ , "Line Out Left Level can't exceed 100, skipping") ; 
+                    __context__.SourceCodeLine = 274;
                     return this;
                     } 
                 
-                __SignalEventArg__.SourceCodeLine = 277;
+                __context__.SourceCodeLine = 277;
                 MakeString ( COMMAND , "lovolleft:{0:d}" ,  LINEOUT_LEFT.UshortValue ) ; 
-                __SignalEventArg__.SourceCodeLine = 278;
+                __context__.SourceCodeLine = 278;
                 DECODER . SendCommand ( COMMAND .ToString() ) ; 
                 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object LINEOUT_RIGHT_OnChange_20 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 CrestronString COMMAND;
                 COMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16, this );
                 
-                __SignalEventArg__.SourceCodeLine = 284;
+                __context__.SourceCodeLine = 284;
                 // Same 0 to 100 range as the left channel. "lovolright:100" is 14 characters,
                 // which fits the 16-character COMMAND.
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( LINEOUT_RIGHT.UshortValue > 100))  ) ) 
                     { 
-                    __SignalEventArg__.SourceCodeLine = 286;
-                    LOG (  __SignalEventArg__ , "Line Out Right Level can't exceed 100, skipping") ; 
-                    __SignalEventArg__.SourceCodeLine = 287;
+                    __context__.SourceCodeLine = 286;
+                    LOG (  __context__ , "Line Out Right Level can't exceed 100, skipping") ; 
+                    __context__.SourceCodeLine = 287;
                     return this;
                     } 
                 
-                __SignalEventArg__.SourceCodeLine = 290;
+                __context__.SourceCodeLine = 290;
                 MakeString ( COMMAND , "lovolright:{0:d}" ,  LINEOUT_RIGHT.UshortValue ) ; 
-                __SignalEventArg__.SourceCodeLine = 291;
+                __context__.SourceCodeLine = 291;
                 Trace( "LINE_OUT_VOL_R: {0}" ,  COMMAND ) ; 
-                __SignalEventArg__.SourceCodeLine = 292;
+                __context__.SourceCodeLine = 292;
                 DECODER . SendCommand ( COMMAND .ToString() ) ; 
                 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object SEND_SERIAL_PRESET_OnChange_21 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 CrestronString COMMAND;
                 COMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16, this );
                 
-                __SignalEventArg__.SourceCodeLine = 299;
+                __context__.SourceCodeLine = 299;
                 // The preset text comes from a 255-character input, but COMMAND holds 16. "sendser
                 // " uses 8 of them, so only short preset names fit.
                 MakeString ( COMMAND , "sendser {0}" ,  SEND_SERIAL_PRESET ) ; 
-                __SignalEventArg__.SourceCodeLine = 300;
+                __context__.SourceCodeLine = 300;
                 DECODER . SendCommand ( COMMAND .ToString() ) ; 
                 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object SEND_IR_PRESET_OnChange_22 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 CrestronString COMMAND;
                 COMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16, this );
                 
-                __SignalEventArg__.SourceCodeLine = 307;
+                __context__.SourceCodeLine = 307;
                 // "sendir " uses 7 of the 16 characters, so only short preset names fit.
                 MakeString ( COMMAND , "sendir {0}" ,  SEND_IR_PRESET ) ; 
-                __SignalEventArg__.SourceCodeLine = 308;
+                __context__.SourceCodeLine = 308;
                 DECODER . SendCommand ( COMMAND .ToString() ) ; 
                 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object KVM_IP_ADDRESS_OnChange_23 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 CrestronString COMMAND;
                 // A 64-character buffer leaves room after the 10-character "KVMMainIP:" prefix for
                 // a dotted address or host name.
                 COMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 64, this );
                 
-                __SignalEventArg__.SourceCodeLine = 315;
+                __context__.SourceCodeLine = 315;
                 MakeString ( COMMAND , "KVMMainIP:{0}" ,  KVM_IP_ADDRESS ) ; 
-                __SignalEventArg__.SourceCodeLine = 316;
+                __context__.SourceCodeLine = 316;
                 DECODER . SendCommand ( COMMAND .ToString() ) ; 
                 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object RTP_STREAM_OnChange_24 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 CrestronString COMMAND;
                 // A 300-character buffer covers the 22-character "setSettings:streamURL:" prefix
                 // plus a full 255-character URL input.
                 COMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 300, this );
                 
-                __SignalEventArg__.SourceCodeLine = 323;
+                __context__.SourceCodeLine = 323;
                 MakeString ( COMMAND , "setSettings:streamURL:{0}" ,  RTP_STREAM ) ; 
-                __SignalEventArg__.SourceCodeLine = 324;
+                __context__.SourceCodeLine = 324;
                 DECODER . SendCommand ( COMMAND .ToString() ) ; 
                 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object CUSTOMCOMMAND_OnChange_25 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 330;
+                __context__.SourceCodeLine = 330;
                 // The text goes to the device unchanged, with no prefix and no check. An empty
                 // change sends an empty command.
                 DECODER . SendCommand ( CUSTOMCOMMAND .ToString() ) ; 
@@ -724,7 +724,7 @@ namespace UserModule_SYTEMEX_N2600_WALL_PLATE_DECODER
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -735,10 +735,10 @@ namespace UserModule_SYTEMEX_N2600_WALL_PLATE_DECODER
     /// </summary>
     object SEND_IR_HEX_OnChange_26 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 CrestronString COMMAND;
                 CrestronString FILTERED_BUFFER;
                 ushort SPACE_INDEX = 0;
@@ -746,53 +746,53 @@ namespace UserModule_SYTEMEX_N2600_WALL_PLATE_DECODER
                 FILTERED_BUFFER  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16834, this );
                 
                 
-                __SignalEventArg__.SourceCodeLine = 339;
+                __context__.SourceCodeLine = 339;
                 // Gather returns an empty string if no full line is there yet. The partial data
                 // stays in SEND_IR_HEX for the next change event.
                 FILTERED_BUFFER  .UpdateValue ( Functions.Gather ( "\r\n" , SEND_IR_HEX , 100 )  ) ; 
-                __SignalEventArg__.SourceCodeLine = 341;
+                __context__.SourceCodeLine = 341;
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.Length( FILTERED_BUFFER ) == 0))  ) ) 
                     { 
-                    __SignalEventArg__.SourceCodeLine = 341;
+                    __context__.SourceCodeLine = 341;
                     return this;
                     } 
                 
-                __SignalEventArg__.SourceCodeLine = 343;
+                __context__.SourceCodeLine = 343;
                 // Find is 1-based and returns 0 when nothing matches. Any non-zero value means a
                 // space somewhere in the line. For example, "0000 006D" gives 5.
                 SPACE_INDEX = (ushort) ( Functions.Find( " " , FILTERED_BUFFER ) ) ; 
-                __SignalEventArg__.SourceCodeLine = 344;
+                __context__.SourceCodeLine = 344;
                 // A line containing a space is dropped whole. It has already been taken out of the
                 // buffer, so it is not retried.
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( SPACE_INDEX != 0 ))  ) ) 
                     { 
-                    __SignalEventArg__.SourceCodeLine = 346;
+                    __context__.SourceCodeLine = 346;
                     Trace( "Spaces are not allowed in the hex codes, skipping") ; 
-                    __SignalEventArg__.SourceCodeLine = 347;
+                    __context__.SourceCodeLine = 347;
                     return this;
                     } 
                 
-                __SignalEventArg__.SourceCodeLine = 351;
+                __context__.SourceCodeLine = 351;
                 MakeString ( COMMAND , "sendirraw {0}" ,  FILTERED_BUFFER ) ; 
-                __SignalEventArg__.SourceCodeLine = 352;
+                __context__.SourceCodeLine = 352;
                 DECODER . SendCommand ( COMMAND .ToString() ) ; 
                 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     object DYNAMIC_IP_ADDRESS_OnChange_27 ( Object __EventInfo__ )
         { 
-            SignalEventArgs __context__ = ( SignalEventArgs ) __EventInfo__;
+            SignalEventArgs __SignalEventArg__ = ( SignalEventArgs ) __EventInfo__;
             try
             {
-                SplusExecutionContext __SignalEventArg__ = SplusThreadStartCode(__context__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                __SignalEventArg__.SourceCodeLine = 357;
+                __context__.SourceCodeLine = 357;
                 // Only ADDR changes here. The decoder is not re-initialised; the new address is
                 // used on the next CONNECT push that passes the READY check. The event filters
                 // compare against ADDR at once, though, so status from the old address stops
@@ -801,7 +801,7 @@ namespace UserModule_SYTEMEX_N2600_WALL_PLATE_DECODER
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __context__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
