@@ -578,7 +578,7 @@ namespace UserModule_SYTEMEX_N2600_WALL_PLATE_ENCODER
                 // sends no command.
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (PLAYLIST  .UshortValue < 1) || (PLAYLIST  .UshortValue > 8) ))  ) ) 
                     { __context__.SourceCodeLine = 248;
-                    LOG ( __context__, (CrestronString)"Playlist is out of range, must be between 1 and 8") ; 
+                    LOG ( __context__, "Playlist is out of range, must be between 1 and 8") ; 
                     __context__.SourceCodeLine = 249;
                     return this; }
                 
@@ -682,10 +682,10 @@ namespace UserModule_SYTEMEX_N2600_WALL_PLATE_ENCODER
     public void ONN2600WPENCODER (  object __sender__ )
         {
         N2600WPEncoderEventArgs EVTARGS = (N2600WPEncoderEventArgs)__sender__;
-        CrestronString STR;
+        CrestronString MESSAGE;
         // Only used for the log line. Its 1024-character capacity leaves room for a long model
         // string after the "RX_MODEL: " prefix.
-        STR  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+        MESSAGE  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
         try
         {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -699,9 +699,9 @@ namespace UserModule_SYTEMEX_N2600_WALL_PLATE_ENCODER
                 return; }
             
             __context__.SourceCodeLine = 282;
-            MakeString ( STR , "RX_MODEL: {0}", EVTARGS.Model ) ; 
+            MakeString ( MESSAGE , "RX_MODEL: {0}", EVTARGS.Model ) ; 
             __context__.SourceCodeLine = 283;
-            LOG ( __context__, STR ) ; 
+            LOG ( __context__, MESSAGE ) ; 
             __context__.SourceCodeLine = 285;
             // The cached CURRENT_* copies let each string output change only when its value
             // differs from the last one received. Every one of these caches holds 255 characters.
@@ -894,44 +894,44 @@ namespace UserModule_SYTEMEX_N2600_WALL_PLATE_ENCODER
         CURRENT_INPUT_RESOLUTION  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 255, this );
         CURRENT_USB_RESOLUTION  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 255, this );
         
-        CONNECT = new DigitalInput( 0U, this );
-        m_DigitalInputList.Add( 0U, CONNECT );
+        CONNECT = new DigitalInput( CONNECT__DigitalInput__, this );
+        m_DigitalInputList.Add( CONNECT__DigitalInput__, CONNECT );
         
-        PLAY_LIVE = new DigitalInput( 1U, this );
-        m_DigitalInputList.Add( 1U, PLAY_LIVE );
+        PLAY_LIVE = new DigitalInput( PLAY_LIVE__DigitalInput__, this );
+        m_DigitalInputList.Add( PLAY_LIVE__DigitalInput__, PLAY_LIVE );
         
-        PLAY_LOCAL = new DigitalInput( 2U, this );
-        m_DigitalInputList.Add( 2U, PLAY_LOCAL );
+        PLAY_LOCAL = new DigitalInput( PLAY_LOCAL__DigitalInput__, this );
+        m_DigitalInputList.Add( PLAY_LOCAL__DigitalInput__, PLAY_LOCAL );
         
-        PLAY_OFF = new DigitalInput( 3U, this );
-        m_DigitalInputList.Add( 3U, PLAY_OFF );
+        PLAY_OFF = new DigitalInput( PLAY_OFF__DigitalInput__, this );
+        m_DigitalInputList.Add( PLAY_OFF__DigitalInput__, PLAY_OFF );
         
-        MUTE_ON = new DigitalInput( 4U, this );
-        m_DigitalInputList.Add( 4U, MUTE_ON );
+        MUTE_ON = new DigitalInput( MUTE_ON__DigitalInput__, this );
+        m_DigitalInputList.Add( MUTE_ON__DigitalInput__, MUTE_ON );
         
-        MUTE_OFF = new DigitalInput( 5U, this );
-        m_DigitalInputList.Add( 5U, MUTE_OFF );
+        MUTE_OFF = new DigitalInput( MUTE_OFF__DigitalInput__, this );
+        m_DigitalInputList.Add( MUTE_OFF__DigitalInput__, MUTE_OFF );
         
-        VIDEO_MUTE_ON = new DigitalInput( 6U, this );
-        m_DigitalInputList.Add( 6U, VIDEO_MUTE_ON );
+        VIDEO_MUTE_ON = new DigitalInput( VIDEO_MUTE_ON__DigitalInput__, this );
+        m_DigitalInputList.Add( VIDEO_MUTE_ON__DigitalInput__, VIDEO_MUTE_ON );
         
-        VIDEO_MUTE_OFF = new DigitalInput( 7U, this );
-        m_DigitalInputList.Add( 7U, VIDEO_MUTE_OFF );
+        VIDEO_MUTE_OFF = new DigitalInput( VIDEO_MUTE_OFF__DigitalInput__, this );
+        m_DigitalInputList.Add( VIDEO_MUTE_OFF__DigitalInput__, VIDEO_MUTE_OFF );
         
-        HDMI1 = new DigitalInput( 8U, this );
-        m_DigitalInputList.Add( 8U, HDMI1 );
+        HDMI1 = new DigitalInput( HDMI1__DigitalInput__, this );
+        m_DigitalInputList.Add( HDMI1__DigitalInput__, HDMI1 );
         
-        USB = new DigitalInput( 9U, this );
-        m_DigitalInputList.Add( 9U, USB );
+        USB = new DigitalInput( USB__DigitalInput__, this );
+        m_DigitalInputList.Add( USB__DigitalInput__, USB );
         
-        AUTO = new DigitalInput( 10U, this );
-        m_DigitalInputList.Add( 10U, AUTO );
+        AUTO = new DigitalInput( AUTO__DigitalInput__, this );
+        m_DigitalInputList.Add( AUTO__DigitalInput__, AUTO );
         
-        HDMI_AUDIO_ON = new DigitalInput( 11U, this );
-        m_DigitalInputList.Add( 11U, HDMI_AUDIO_ON );
+        HDMI_AUDIO_ON = new DigitalInput( HDMI_AUDIO_ON__DigitalInput__, this );
+        m_DigitalInputList.Add( HDMI_AUDIO_ON__DigitalInput__, HDMI_AUDIO_ON );
         
-        HDMI_AUDIO_OFF = new DigitalInput( 12U, this );
-        m_DigitalInputList.Add( 12U, HDMI_AUDIO_OFF );
+        HDMI_AUDIO_OFF = new DigitalInput( HDMI_AUDIO_OFF__DigitalInput__, this );
+        m_DigitalInputList.Add( HDMI_AUDIO_OFF__DigitalInput__, HDMI_AUDIO_OFF );
         
         KVM_ENABLE = new DigitalInput( KVM_ENABLE__DigitalInput__, this );
         m_DigitalInputList.Add( KVM_ENABLE__DigitalInput__, KVM_ENABLE );
@@ -948,92 +948,92 @@ namespace UserModule_SYTEMEX_N2600_WALL_PLATE_ENCODER
         REBOOT = new DigitalInput( REBOOT__DigitalInput__, this );
         m_DigitalInputList.Add( REBOOT__DigitalInput__, REBOOT );
         
-        CONNECTED = new DigitalOutput( 0U, this );
-        m_DigitalOutputList.Add( 0U, CONNECTED );
+        CONNECTED = new DigitalOutput( CONNECTED__DigitalOutput__, this );
+        m_DigitalOutputList.Add( CONNECTED__DigitalOutput__, CONNECTED );
         
-        PLAY_LIVE_FB = new DigitalOutput( 1U, this );
-        m_DigitalOutputList.Add( 1U, PLAY_LIVE_FB );
+        PLAY_LIVE_FB = new DigitalOutput( PLAY_LIVE_FB__DigitalOutput__, this );
+        m_DigitalOutputList.Add( PLAY_LIVE_FB__DigitalOutput__, PLAY_LIVE_FB );
         
-        PLAY_LOCAL_FB = new DigitalOutput( 2U, this );
-        m_DigitalOutputList.Add( 2U, PLAY_LOCAL_FB );
+        PLAY_LOCAL_FB = new DigitalOutput( PLAY_LOCAL_FB__DigitalOutput__, this );
+        m_DigitalOutputList.Add( PLAY_LOCAL_FB__DigitalOutput__, PLAY_LOCAL_FB );
         
-        MUTE_FB = new DigitalOutput( 3U, this );
-        m_DigitalOutputList.Add( 3U, MUTE_FB );
+        MUTE_FB = new DigitalOutput( MUTE_FB__DigitalOutput__, this );
+        m_DigitalOutputList.Add( MUTE_FB__DigitalOutput__, MUTE_FB );
         
-        VIDEO_MUTE_FB = new DigitalOutput( 4U, this );
-        m_DigitalOutputList.Add( 4U, VIDEO_MUTE_FB );
+        VIDEO_MUTE_FB = new DigitalOutput( VIDEO_MUTE_FB__DigitalOutput__, this );
+        m_DigitalOutputList.Add( VIDEO_MUTE_FB__DigitalOutput__, VIDEO_MUTE_FB );
         
-        HDMI1_FB = new DigitalOutput( 5U, this );
-        m_DigitalOutputList.Add( 5U, HDMI1_FB );
+        HDMI1_FB = new DigitalOutput( HDMI1_FB__DigitalOutput__, this );
+        m_DigitalOutputList.Add( HDMI1_FB__DigitalOutput__, HDMI1_FB );
         
-        USB_FB = new DigitalOutput( 6U, this );
-        m_DigitalOutputList.Add( 6U, USB_FB );
+        USB_FB = new DigitalOutput( USB_FB__DigitalOutput__, this );
+        m_DigitalOutputList.Add( USB_FB__DigitalOutput__, USB_FB );
         
-        AUTO_FB = new DigitalOutput( 7U, this );
-        m_DigitalOutputList.Add( 7U, AUTO_FB );
+        AUTO_FB = new DigitalOutput( AUTO_FB__DigitalOutput__, this );
+        m_DigitalOutputList.Add( AUTO_FB__DigitalOutput__, AUTO_FB );
         
-        HDMI_AUDIO_FB = new DigitalOutput( 8U, this );
-        m_DigitalOutputList.Add( 8U, HDMI_AUDIO_FB );
+        HDMI_AUDIO_FB = new DigitalOutput( HDMI_AUDIO_FB__DigitalOutput__, this );
+        m_DigitalOutputList.Add( HDMI_AUDIO_FB__DigitalOutput__, HDMI_AUDIO_FB );
         
-        HDMI_CONNECTION_FB = new DigitalOutput( 9U, this );
-        m_DigitalOutputList.Add( 9U, HDMI_CONNECTION_FB );
+        HDMI_CONNECTION_FB = new DigitalOutput( HDMI_CONNECTION_FB__DigitalOutput__, this );
+        m_DigitalOutputList.Add( HDMI_CONNECTION_FB__DigitalOutput__, HDMI_CONNECTION_FB );
         
-        KVM_ENABLE_FB = new DigitalOutput( 10U, this );
-        m_DigitalOutputList.Add( 10U, KVM_ENABLE_FB );
+        KVM_ENABLE_FB = new DigitalOutput( KVM_ENABLE_FB__DigitalOutput__, this );
+        m_DigitalOutputList.Add( KVM_ENABLE_FB__DigitalOutput__, KVM_ENABLE_FB );
         
-        USB_ENABLE_FB = new DigitalOutput( 11U, this );
-        m_DigitalOutputList.Add( 11U, USB_ENABLE_FB );
+        USB_ENABLE_FB = new DigitalOutput( USB_ENABLE_FB__DigitalOutput__, this );
+        m_DigitalOutputList.Add( USB_ENABLE_FB__DigitalOutput__, USB_ENABLE_FB );
         
         // Analog and serial inputs share a single index range. PLAYLIST uses index 0, so
         // CUSTOMCOMMAND and DYNAMIC_IP_ADDRESS start at 1.
-        PLAYLIST = new AnalogInput( 0U, this );
-        m_AnalogInputList.Add( 0U, PLAYLIST );
+        PLAYLIST = new AnalogInput( PLAYLIST__AnalogSerialInput__, this );
+        m_AnalogInputList.Add( PLAYLIST__AnalogSerialInput__, PLAYLIST );
         
         // Analog and serial outputs also share one index range. The two analog feedbacks use 0 and
         // 1, and the string outputs start at 2.
-        OUTPUT_STREAM_FB = new AnalogOutput( 0U, this );
-        m_AnalogOutputList.Add( 0U, OUTPUT_STREAM_FB );
+        OUTPUT_STREAM_FB = new AnalogOutput( OUTPUT_STREAM_FB__AnalogSerialOutput__, this );
+        m_AnalogOutputList.Add( OUTPUT_STREAM_FB__AnalogSerialOutput__, OUTPUT_STREAM_FB );
         
-        PLAYLIST_FB = new AnalogOutput( 1U, this );
-        m_AnalogOutputList.Add( 1U, PLAYLIST_FB );
+        PLAYLIST_FB = new AnalogOutput( PLAYLIST_FB__AnalogSerialOutput__, this );
+        m_AnalogOutputList.Add( PLAYLIST_FB__AnalogSerialOutput__, PLAYLIST_FB );
         
-        CUSTOMCOMMAND = new StringInput( 1U, 255, this );
-        m_StringInputList.Add( 1U, CUSTOMCOMMAND );
+        CUSTOMCOMMAND = new StringInput( CUSTOMCOMMAND__AnalogSerialInput__, 255, this );
+        m_StringInputList.Add( CUSTOMCOMMAND__AnalogSerialInput__, CUSTOMCOMMAND );
         
-        DYNAMIC_IP_ADDRESS = new StringInput( 2U, 16, this );
-        m_StringInputList.Add( 2U, DYNAMIC_IP_ADDRESS );
+        DYNAMIC_IP_ADDRESS = new StringInput( DYNAMIC_IP_ADDRESS__AnalogSerialInput__, 16, this );
+        m_StringInputList.Add( DYNAMIC_IP_ADDRESS__AnalogSerialInput__, DYNAMIC_IP_ADDRESS );
         
-        MODEL = new StringOutput( 2U, this );
-        m_StringOutputList.Add( 2U, MODEL );
+        MODEL = new StringOutput( MODEL__AnalogSerialOutput__, this );
+        m_StringOutputList.Add( MODEL__AnalogSerialOutput__, MODEL );
         
-        DEVICE_NAME = new StringOutput( 3U, this );
-        m_StringOutputList.Add( 3U, DEVICE_NAME );
+        DEVICE_NAME = new StringOutput( DEVICE_NAME__AnalogSerialOutput__, this );
+        m_StringOutputList.Add( DEVICE_NAME__AnalogSerialOutput__, DEVICE_NAME );
         
-        MAC_ADDR = new StringOutput( 4U, this );
-        m_StringOutputList.Add( 4U, MAC_ADDR );
+        MAC_ADDR = new StringOutput( MAC_ADDR__AnalogSerialOutput__, this );
+        m_StringOutputList.Add( MAC_ADDR__AnalogSerialOutput__, MAC_ADDR );
         
-        WEB_VERSION = new StringOutput( 5U, this );
-        m_StringOutputList.Add( 5U, WEB_VERSION );
+        WEB_VERSION = new StringOutput( WEB_VERSION__AnalogSerialOutput__, this );
+        m_StringOutputList.Add( WEB_VERSION__AnalogSerialOutput__, WEB_VERSION );
         
-        FIRMWARE = new StringOutput( 6U, this );
-        m_StringOutputList.Add( 6U, FIRMWARE );
+        FIRMWARE = new StringOutput( FIRMWARE__AnalogSerialOutput__, this );
+        m_StringOutputList.Add( FIRMWARE__AnalogSerialOutput__, FIRMWARE );
         
-        HDMI1_RESOLUTION = new StringOutput( 7U, this );
-        m_StringOutputList.Add( 7U, HDMI1_RESOLUTION );
+        HDMI1_RESOLUTION = new StringOutput( HDMI1_RESOLUTION__AnalogSerialOutput__, this );
+        m_StringOutputList.Add( HDMI1_RESOLUTION__AnalogSerialOutput__, HDMI1_RESOLUTION );
         
-        USB_RESOLUTION = new StringOutput( 8U, this );
-        m_StringOutputList.Add( 8U, USB_RESOLUTION );
+        USB_RESOLUTION = new StringOutput( USB_RESOLUTION__AnalogSerialOutput__, this );
+        m_StringOutputList.Add( USB_RESOLUTION__AnalogSerialOutput__, USB_RESOLUTION );
         
         // Parameters are numbered from 10, after the 0 to 9 range used by the other signal
         // indexes.
-        POLLTIME = new UShortParameter( 10U, this );
-        m_ParameterList.Add( 10U, POLLTIME );
+        POLLTIME = new UShortParameter( POLLTIME__Parameter__, this );
+        m_ParameterList.Add( POLLTIME__Parameter__, POLLTIME );
         
-        PORT = new UShortParameter( 11U, this );
-        m_ParameterList.Add( 11U, PORT );
+        PORT = new UShortParameter( PORT__Parameter__, this );
+        m_ParameterList.Add( PORT__Parameter__, PORT );
         
-        IP_ADDRESS = new StringParameter( 12U, this );
-        m_ParameterList.Add( 12U, IP_ADDRESS );
+        IP_ADDRESS = new StringParameter( IP_ADDRESS__Parameter__, this );
+        m_ParameterList.Add( IP_ADDRESS__Parameter__, IP_ADDRESS );
         
         
         // The wait callback must exist before FunctionMain calls CreateWait.
