@@ -182,10 +182,10 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
         object CONNECT_OnPush_0 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__1 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__1 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 150;
                 // A connect request is honoured only after the startup wait has set READY; a push
@@ -200,7 +200,7 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__1); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -208,10 +208,10 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object CONNECT_OnRelease_1 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__2 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__2 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 155;
                 // Releasing CONNECT stops communication and clears the connected output at once
@@ -222,7 +222,7 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__2); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -230,17 +230,17 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object PLAY_LIVE_OnPush_2 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__3 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__3 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 161;
                 DECODER . SendCommand ( "live" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__3); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -248,17 +248,17 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object PLAY_LOCAL_OnPush_3 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__4 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__4 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 166;
                 DECODER . SendCommand ( "local:1" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__4); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -266,17 +266,17 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object PLAY_OFF_OnPush_4 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__5 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__5 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 171;
                 DECODER . SendCommand ( "off" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__5); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -284,17 +284,17 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object MUTE_ON_OnPush_5 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__6 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__6 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 176;
                 DECODER . SendCommand ( "mute" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__6); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -302,17 +302,17 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object MUTE_OFF_OnPush_6 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__7 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__7 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 181;
                 DECODER . SendCommand ( "unmute" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__7); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -320,17 +320,17 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object VIDEO_MUTE_ON_OnPush_7 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__8 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__8 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 186;
                 DECODER . SendCommand ( "vmute" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__8); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -338,17 +338,17 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object VIDEO_MUTE_OFF_OnPush_8 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__9 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__9 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 191;
                 DECODER . SendCommand ( "vunmute" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__9); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -356,17 +356,17 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object HDMI_ON_OnPush_9 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__10 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__10 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 196;
                 DECODER . SendCommand ( "hdmiOn" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__10); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -374,17 +374,17 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object HDMI_OFF_OnPush_10 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__11 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__11 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 201;
                 DECODER . SendCommand ( "hdmiOff" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__11); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -392,17 +392,17 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object KVM_ENABLE_OnPush_11 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__12 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__12 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 206;
                 DECODER . SendCommand ( "setSettings:kvmEnable:on" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__12); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -410,17 +410,17 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object KVM_DISABLE_OnPush_12 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__13 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__13 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 211;
                 DECODER . SendCommand ( "setSettings:kvmEnable:off" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__13); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -428,17 +428,17 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object USB_ENABLE_OnPush_13 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__14 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__14 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 216;
                 DECODER . SendCommand ( "setSettings:usbEnable:on" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__14); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -446,17 +446,17 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object USB_DISABLE_OnPush_14 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__15 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__15 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 221;
                 DECODER . SendCommand ( "setSettings:usbEnable:off" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__15); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -464,17 +464,17 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object RECEIVE_H26X_OnPush_15 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__16 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__16 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 226;
                 DECODER . SendCommand ( "setSettings:ReceiveSrc:H26X" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__16); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -482,17 +482,17 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object RECEIVE_MWC_OnPush_16 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__17 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__17 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 231;
                 DECODER . SendCommand ( "setSettings:ReceiveSrc:MWC" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__17); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -500,17 +500,17 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object REBOOT_OnPush_17 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__18 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__18 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 236;
                 DECODER . SendCommand ( "setSettings:reboot:reboot" ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__18); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -518,10 +518,10 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object SET_STREAM_OnChange_18 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__19 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__19 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                 CrestronString CMD;
                 CMD  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16, this );
                 
@@ -546,7 +546,7 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__19); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -554,10 +554,10 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object SET_AUDIO_OnChange_19 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__20 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__20 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                 CrestronString CMD;
                 CMD  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16, this );
                 
@@ -579,7 +579,7 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__20); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -587,10 +587,10 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object PLAYLIST_OnChange_20 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__21 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__21 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                 CrestronString CMD;
                 CMD  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 8, this );
                 
@@ -614,7 +614,7 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__21); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -622,10 +622,10 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object LINEOUT_LEFT_OnChange_21 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__22 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__22 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                 CrestronString CMD;
                 CMD  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16, this );
                 
@@ -648,7 +648,7 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__22); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -656,10 +656,10 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object LINEOUT_RIGHT_OnChange_22 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__23 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__23 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                 CrestronString CMD;
                 CMD  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16, this );
                 
@@ -681,7 +681,7 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__23); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -689,10 +689,10 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object SEND_SERIAL_PRESET_OnChange_23 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__24 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__24 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                 CrestronString CMD;
                 CMD  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 300, this );
                 
@@ -706,7 +706,7 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__24); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -714,10 +714,10 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object SEND_IR_PRESET_OnChange_24 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__25 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__25 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                 CrestronString CMD;
                 CMD  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 300, this );
                 
@@ -729,7 +729,7 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__25); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -737,10 +737,10 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object KVM_USB_IP_ADDRESS_OnChange_25 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__26 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__26 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                 CrestronString CMD;
                 CMD  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 300, this );
                 
@@ -752,7 +752,7 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__26); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -760,10 +760,10 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object RTP_STREAM_OnChange_26 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__27 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__27 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                 CrestronString CMD;
                 CMD  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 300, this );
                 
@@ -777,7 +777,7 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__27); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -785,10 +785,10 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object CUSTOMCOMMAND_OnChange_27 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__28 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__28 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                 
                 
                 __context__.SourceCodeLine = 342;
@@ -798,7 +798,7 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__28); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -806,28 +806,28 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object SEND_IR_HEX_OnChange_28 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__29 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__29 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                 
                 CrestronString CMD;
-                CrestronString BUFFER;
-                ushort FOUND = 0;
+                CrestronString FILTERED_BUFFER;
+                ushort SPACE_INDEX = 0;
                 // Both working strings are sized far larger than the 255-character input buffer,
                 // so a gathered code plus the "sendirraw " prefix always fits.
                 CMD  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16834, this );
-                BUFFER  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16834, this );
+                FILTERED_BUFFER  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16834, this );
                 
                 
                 __context__.SourceCodeLine = 351;
                 // Gather waits for a "\r\n" delimiter and returns everything up to and including
                 // it, so each hex code must be sent terminated; the delimiter itself is included
                 // in what is forwarded to the decoder.
-                BUFFER  .UpdateValue ( Functions.Gather ( "\r\n" , SEND_IR_HEX , 100 )  ) ; 
+                FILTERED_BUFFER  .UpdateValue ( Functions.Gather ( "\r\n" , SEND_IR_HEX , 100 )  ) ; 
                 
                 __context__.SourceCodeLine = 353;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( BUFFER ) == 0))  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( FILTERED_BUFFER ) == 0))  ) ) 
                     {
                     // A carriage-return/line-feed pair was not found within the gathered data, so
                     // there is nothing to send yet; the buffer keeps accumulating until a
@@ -839,9 +839,9 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                 __context__.SourceCodeLine = 355;
                 // Find returns a 1-based position, so zero means no space is present; any nonzero
                 // result means the code contains a space and is rejected.
-                FOUND = (ushort) ( Functions.Find( " " , BUFFER ) ) ; 
+                SPACE_INDEX = (ushort) ( Functions.Find( " " , FILTERED_BUFFER ) ) ; 
                 __context__.SourceCodeLine = 356;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !( (FOUND == 0))))  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !( (SPACE_INDEX == 0))))  ) ) 
                     { 
                     __context__.SourceCodeLine = 358;
                     Trace( "Spaces are not allowed in the hex codes, skipping") ; 
@@ -850,13 +850,13 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                     }
                 
                 __context__.SourceCodeLine = 363;
-                MakeString ( CMD , "sendirraw {0}", BUFFER ) ; 
+                MakeString ( CMD , "sendirraw {0}", FILTERED_BUFFER ) ; 
                 __context__.SourceCodeLine = 364;
                 DECODER . SendCommand ( CMD .ToString() ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__29); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -864,10 +864,10 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
     object DYNAMIC_IP_ADDRESS_OnChange_29 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __SplusTempArg__30 = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __SplusTempArg__30 ) ;
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ ) ;
                  
                 __context__.SourceCodeLine = 369;
                 // Only the stored address changes here; the new address takes effect the next time
@@ -876,14 +876,14 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(__SplusTempArg__30); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
         
     public void ONDEVICECONNECTED ( object __sender__ )
         {
-        SyteMex.DeviceConnectedEventArgs __EventInfo__ = (SyteMex.DeviceConnectedEventArgs)__sender__;
+        SyteMex.DeviceConnectedEventArgs __SignalEventArg__ = (SyteMex.DeviceConnectedEventArgs)__sender__;
         try
         {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -891,14 +891,14 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
             // The event is static and shared by every device object, so each module instance
             // ignores reports whose IP does not match its own address; without this check one
             // decoder's state would appear on every module.
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( __EventInfo__ . IP != ADDR ))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( __SignalEventArg__ . IP != ADDR ))  ) ) 
                 {
                 __context__.SourceCodeLine = 379;
                 return;
                 }
             
             __context__.SourceCodeLine = 380;
-            CONNECTED  .Value = (ushort) ( __EventInfo__ . Connected ) ; 
+            CONNECTED  .Value = (ushort) ( __SignalEventArg__ . Connected ) ; 
             
         }
         finally { ObjectFinallyHandler();}
@@ -906,77 +906,77 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
         
     public void ONN2600BASEDECODER ( object __sender__ )
         {
-        SyteMex.N2600BaseDecoderEventArgs __EventInfo__ = (SyteMex.N2600BaseDecoderEventArgs)__sender__;
-        CrestronString VAL;
-        VAL  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+        SyteMex.N2600BaseDecoderEventArgs __SignalEventArg__ = (SyteMex.N2600BaseDecoderEventArgs)__sender__;
+        CrestronString MESSAGE;
+        MESSAGE  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
         try
         {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
             __context__.SourceCodeLine = 387;
             // Same filter as the connection handler: status events from every decoder in the
             // program arrive here, and only those for this module's address are applied.
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( __EventInfo__ . IP != ADDR ))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( __SignalEventArg__ . IP != ADDR ))  ) ) 
                 {
                 __context__.SourceCodeLine = 387;
                 return;
                 }
             
             __context__.SourceCodeLine = 388;
-            MakeString ( VAL , "RX_MODEL: {0}", __EventInfo__ . Model ) ; 
+            MakeString ( MESSAGE , "RX_MODEL: {0}", __SignalEventArg__ . Model ) ; 
             __context__.SourceCodeLine = 389;
-            LOG ( __context__ , VAL) ; 
+            LOG ( __context__ , MESSAGE) ; 
             __context__.SourceCodeLine = 391;
             // Each identity string is cached and pushed to its output only when it changes, which
             // avoids re-driving the output with an unchanged value on every poll.
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( CURRENT_MODEL != __EventInfo__ . Model))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( CURRENT_MODEL != __SignalEventArg__ . Model))  ) ) 
                 {
                 __context__.SourceCodeLine = 392;
-                CURRENT_MODEL  .UpdateValue ( __EventInfo__ . Model  ) ; 
+                CURRENT_MODEL  .UpdateValue ( __SignalEventArg__ . Model  ) ; 
                 __context__.SourceCodeLine = 393;
                 MODEL  .UpdateValue ( CURRENT_MODEL  ) ; 
                 }
             
             __context__.SourceCodeLine = 396;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( CURRENT_DEVICE_NAME != __EventInfo__ . Name))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( CURRENT_DEVICE_NAME != __SignalEventArg__ . Name))  ) ) 
                 {
                 __context__.SourceCodeLine = 397;
-                CURRENT_DEVICE_NAME  .UpdateValue ( __EventInfo__ . Name  ) ; 
+                CURRENT_DEVICE_NAME  .UpdateValue ( __SignalEventArg__ . Name  ) ; 
                 __context__.SourceCodeLine = 398;
                 DEVICE_NAME  .UpdateValue ( CURRENT_DEVICE_NAME  ) ; 
                 }
             
             __context__.SourceCodeLine = 401;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( CURRENT_MAC != __EventInfo__ . Mac))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( CURRENT_MAC != __SignalEventArg__ . Mac))  ) ) 
                 {
                 __context__.SourceCodeLine = 402;
-                CURRENT_MAC  .UpdateValue ( __EventInfo__ . Mac  ) ; 
+                CURRENT_MAC  .UpdateValue ( __SignalEventArg__ . Mac  ) ; 
                 __context__.SourceCodeLine = 403;
                 MAC_ADDR  .UpdateValue ( CURRENT_MAC  ) ; 
                 }
             
             __context__.SourceCodeLine = 406;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( CURRENT_WEBVERSION != __EventInfo__ . WebVersion))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( CURRENT_WEBVERSION != __SignalEventArg__ . WebVersion))  ) ) 
                 {
                 __context__.SourceCodeLine = 407;
-                CURRENT_WEBVERSION  .UpdateValue ( __EventInfo__ . WebVersion  ) ; 
+                CURRENT_WEBVERSION  .UpdateValue ( __SignalEventArg__ . WebVersion  ) ; 
                 __context__.SourceCodeLine = 408;
                 WEB_VERSION  .UpdateValue ( CURRENT_WEBVERSION  ) ; 
                 }
             
             __context__.SourceCodeLine = 411;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( CURRENT_FIRMWARE != __EventInfo__ . SoftwareVersion))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( CURRENT_FIRMWARE != __SignalEventArg__ . SoftwareVersion))  ) ) 
                 {
                 __context__.SourceCodeLine = 412;
-                CURRENT_FIRMWARE  .UpdateValue ( __EventInfo__ . SoftwareVersion  ) ; 
+                CURRENT_FIRMWARE  .UpdateValue ( __SignalEventArg__ . SoftwareVersion  ) ; 
                 __context__.SourceCodeLine = 413;
                 FIRMWARE  .UpdateValue ( CURRENT_FIRMWARE  ) ; 
                 }
             
             __context__.SourceCodeLine = 416;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( CURRENT_INPUT_RESOLUTION != __EventInfo__ . InputResolution))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( CURRENT_INPUT_RESOLUTION != __SignalEventArg__ . InputResolution))  ) ) 
                 {
                 __context__.SourceCodeLine = 417;
-                CURRENT_INPUT_RESOLUTION  .UpdateValue ( __EventInfo__ . InputResolution  ) ; 
+                CURRENT_INPUT_RESOLUTION  .UpdateValue ( __SignalEventArg__ . InputResolution  ) ; 
                 __context__.SourceCodeLine = 418;
                 INPUT_RESOLUTION  .UpdateValue ( CURRENT_INPUT_RESOLUTION  ) ; 
                 }
@@ -984,45 +984,45 @@ namespace UserModule_SYTEMEX_N2600S_DECODER
             // The feedback outputs are overwritten on every status event, so they always reflect
             // the most recent poll rather than the last command sent.
             __context__.SourceCodeLine = 421;
-            PLAY_LIVE_FB  .Value = (ushort) ( __EventInfo__ . PlayLive ) ; 
+            PLAY_LIVE_FB  .Value = (ushort) ( __SignalEventArg__ . PlayLive ) ; 
             __context__.SourceCodeLine = 422;
-            PLAY_LOCAL_FB  .Value = (ushort) ( __EventInfo__ . PlayLocal ) ; 
+            PLAY_LOCAL_FB  .Value = (ushort) ( __SignalEventArg__ . PlayLocal ) ; 
             __context__.SourceCodeLine = 423;
-            MUTE_FB  .Value = (ushort) ( __EventInfo__ . Mute ) ; 
+            MUTE_FB  .Value = (ushort) ( __SignalEventArg__ . Mute ) ; 
             __context__.SourceCodeLine = 424;
-            VIDEO_MUTE_FB  .Value = (ushort) ( __EventInfo__ . VideoMute ) ; 
+            VIDEO_MUTE_FB  .Value = (ushort) ( __SignalEventArg__ . VideoMute ) ; 
             __context__.SourceCodeLine = 425;
-            HDMI_FB  .Value = (ushort) ( __EventInfo__ . HDMI ) ; 
+            HDMI_FB  .Value = (ushort) ( __SignalEventArg__ . HDMI ) ; 
             __context__.SourceCodeLine = 426;
-            HDMI_CONNECTION_FB  .Value = (ushort) ( __EventInfo__ . HDMIConnection ) ; 
+            HDMI_CONNECTION_FB  .Value = (ushort) ( __SignalEventArg__ . HDMIConnection ) ; 
             __context__.SourceCodeLine = 427;
-            KVM_ENABLE_FB  .Value = (ushort) ( __EventInfo__ . KVMEnable ) ; 
+            KVM_ENABLE_FB  .Value = (ushort) ( __SignalEventArg__ . KVMEnable ) ; 
             __context__.SourceCodeLine = 428;
-            USB_ENABLE_FB  .Value = (ushort) ( __EventInfo__ . USBEnable ) ; 
+            USB_ENABLE_FB  .Value = (ushort) ( __SignalEventArg__ . USBEnable ) ; 
             __context__.SourceCodeLine = 429;
-            OUTPUT_STREAM_FB  .Value = (ushort) ( __EventInfo__ . OutputStream ) ; 
+            OUTPUT_STREAM_FB  .Value = (ushort) ( __SignalEventArg__ . OutputStream ) ; 
             __context__.SourceCodeLine = 430;
-            AUDIO_STREAM_FB  .Value = (ushort) ( __EventInfo__ . StreamAudio ) ; 
+            AUDIO_STREAM_FB  .Value = (ushort) ( __SignalEventArg__ . StreamAudio ) ; 
             __context__.SourceCodeLine = 431;
-            PLAYLIST_FB  .Value = (ushort) ( __EventInfo__ . Playlist ) ; 
+            PLAYLIST_FB  .Value = (ushort) ( __SignalEventArg__ . Playlist ) ; 
             __context__.SourceCodeLine = 432;
-            LINEOUT_LEFT_FB  .Value = (ushort) ( __EventInfo__ . LineOutL ) ; 
+            LINEOUT_LEFT_FB  .Value = (ushort) ( __SignalEventArg__ . LineOutL ) ; 
             __context__.SourceCodeLine = 433;
-            LINEOUT_RIGHT_FB  .Value = (ushort) ( __EventInfo__ . LineOutR ) ; 
+            LINEOUT_RIGHT_FB  .Value = (ushort) ( __SignalEventArg__ . LineOutR ) ; 
             __context__.SourceCodeLine = 435;
             // The identity outputs are written unconditionally here as well, so every status event
             // re-drives them regardless of the change checks above.
-            MODEL  .UpdateValue ( __EventInfo__ . Model  ) ; 
+            MODEL  .UpdateValue ( __SignalEventArg__ . Model  ) ; 
             __context__.SourceCodeLine = 436;
-            DEVICE_NAME  .UpdateValue ( __EventInfo__ . Name  ) ; 
+            DEVICE_NAME  .UpdateValue ( __SignalEventArg__ . Name  ) ; 
             __context__.SourceCodeLine = 437;
-            MAC_ADDR  .UpdateValue ( __EventInfo__ . Mac  ) ; 
+            MAC_ADDR  .UpdateValue ( __SignalEventArg__ . Mac  ) ; 
             __context__.SourceCodeLine = 438;
-            WEB_VERSION  .UpdateValue ( __EventInfo__ . WebVersion  ) ; 
+            WEB_VERSION  .UpdateValue ( __SignalEventArg__ . WebVersion  ) ; 
             __context__.SourceCodeLine = 439;
-            FIRMWARE  .UpdateValue ( __EventInfo__ . SoftwareVersion  ) ; 
+            FIRMWARE  .UpdateValue ( __SignalEventArg__ . SoftwareVersion  ) ; 
             __context__.SourceCodeLine = 440;
-            INPUT_RESOLUTION  .UpdateValue ( __EventInfo__ . InputResolution  ) ; 
+            INPUT_RESOLUTION  .UpdateValue ( __SignalEventArg__ . InputResolution  ) ; 
             
         }
         finally { ObjectFinallyHandler();}
