@@ -533,10 +533,10 @@ namespace UserModule_SYTEMEX_N2600S_ENCODER
                 {
                     SplusExecutionContext __context__ = SplusThreadStartCode(__SPlusEventArg__);
                     
-                        CrestronString MEMBER_PLAYLIST_STRING;
+                        CrestronString COMMAND;
                         // The buffer is local to each change event, so concurrent changes do not
                         // share a string.
-                        MEMBER_PLAYLIST_STRING  = new CrestronString( CrestronStringEncoding.eEncodingANSI, 8, this );
+                        COMMAND  = new CrestronString( CrestronStringEncoding.eEncodingANSI, 8, this );
                         
                     
                     __context__.SourceCodeLine = 242;
@@ -553,9 +553,9 @@ namespace UserModule_SYTEMEX_N2600S_ENCODER
                     __context__.SourceCodeLine = 248;
                     // For example, a PLAYLIST value of 3 produces "local:3". The 8-character
                     // buffer fits "local:" plus one digit, which covers the whole allowed range.
-                    MakeString ( MEMBER_PLAYLIST_STRING, "local:{0:d}", (object)PLAYLIST  .UshortValue ) ; 
+                    MakeString ( COMMAND, "local:{0:d}", PLAYLIST  .UshortValue ) ; 
                     __context__.SourceCodeLine = 249;
-                    ENCODER . SendCommand ( MEMBER_PLAYLIST_STRING .ToString() ) ; 
+                    ENCODER . SendCommand ( COMMAND .ToString() ) ; 
                     
                     
                 }
@@ -642,8 +642,8 @@ namespace UserModule_SYTEMEX_N2600S_ENCODER
     public void ONN2600BASEENCODER ( object __sender__ )
     {
         var __SPlusEventArg__ = (SyteMex.N2600BaseEncoderEventArgs)__sender__;
-        CrestronString MEMBER_DEBUG;
-        MEMBER_DEBUG  = new CrestronString( CrestronStringEncoding.eEncodingANSI, 1024, this );
+        CrestronString MESSAGE;
+        MESSAGE  = new CrestronString( CrestronStringEncoding.eEncodingANSI, 1024, this );
         
         try
         {
@@ -660,9 +660,9 @@ namespace UserModule_SYTEMEX_N2600S_ENCODER
                 } 
             
             __context__.SourceCodeLine = 277;
-            MakeString ( MEMBER_DEBUG, "RX_MODEL: {0}", (object)__SPlusEventArg__.Model ) ; 
+            MakeString ( MESSAGE, "RX_MODEL: {0}", __SPlusEventArg__.Model ) ; 
             __context__.SourceCodeLine = 278;
-            LOG (  __context__ , MEMBER_DEBUG) ; 
+            LOG (  __context__ , MESSAGE) ; 
             __context__.SourceCodeLine = 280;
             // The CURRENT_* copies cache the last reported text so that a string output is only
             // pushed when its value changes. The unconditional updates further down still push
