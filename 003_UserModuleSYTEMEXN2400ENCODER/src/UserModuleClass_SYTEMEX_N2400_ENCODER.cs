@@ -660,7 +660,7 @@ object PLAYLIST_OnChange_26 ( Object __EventInfo__ )
         __context__.SourceCodeLine = 294;
         // Builds the same command as the PLAY_LOCAL button, but with the analog value as the
         // playlist number. For example, PLAYLIST = 3 gives "local:3".
-        MakeString ( COMMAND , "local:{0:d}", (ushort)PLAYLIST  .UshortValue) ; 
+        MakeString ( COMMAND , "local:{0:d}", PLAYLIST  .UshortValue) ; 
         __context__.SourceCodeLine = 295;
         ENCODER . SendCommand( COMMAND .ToString() ) ; 
         }
@@ -697,7 +697,7 @@ object AUDIO_GAIN_L_OnChange_27 ( Object __EventInfo__ )
         __context__.SourceCodeLine = 308;
         // For example, AUDIO_GAIN_L = 75 produces "setSettings:adcLeftGain:75", which easily fits
         // the 32-character buffer.
-        MakeString ( COMMAND , "setSettings:adcLeftGain:{0:d}", (ushort)AUDIO_GAIN_L  .UshortValue) ; 
+        MakeString ( COMMAND , "setSettings:adcLeftGain:{0:d}", AUDIO_GAIN_L  .UshortValue) ; 
         __context__.SourceCodeLine = 309;
         ENCODER . SendCommand( COMMAND .ToString() ) ; 
         }
@@ -732,7 +732,7 @@ object AUDIO_GAIN_R_OnChange_28 ( Object __EventInfo__ )
         
         __context__.SourceCodeLine = 322;
         // For example, AUDIO_GAIN_R = 40 produces "setSettings:adcRightGain:40".
-        MakeString ( COMMAND , "setSettings:adcRightGain:{0:d}", (ushort)AUDIO_GAIN_R  .UshortValue) ; 
+        MakeString ( COMMAND , "setSettings:adcRightGain:{0:d}", AUDIO_GAIN_R  .UshortValue) ; 
         __context__.SourceCodeLine = 323;
         ENCODER . SendCommand( COMMAND .ToString() ) ; 
         }
