@@ -193,10 +193,10 @@ namespace UserModule_SYTEMEX_N4321_ATC
         object CONNECT_OnPush_0 ( Object __EventInfo__ )
         
             { 
-            SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 
                 __context__.SourceCodeLine = 145;
@@ -218,7 +218,7 @@ namespace UserModule_SYTEMEX_N4321_ATC
             }
             finally
             {
-                ObjectFinallyHandler( __globalEventArgs__ );
+                ObjectFinallyHandler( __SignalEventArg__ );
             }
             return this;
             
@@ -227,10 +227,10 @@ namespace UserModule_SYTEMEX_N4321_ATC
     object CONNECT_OnRelease_1 ( Object __EventInfo__ )
     
         { 
-        SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 151;
@@ -251,7 +251,7 @@ namespace UserModule_SYTEMEX_N4321_ATC
         }
         finally
         {
-            ObjectFinallyHandler( __globalEventArgs__ );
+            ObjectFinallyHandler( __SignalEventArg__ );
         }
         return this;
         
@@ -260,10 +260,10 @@ namespace UserModule_SYTEMEX_N4321_ATC
 object TX_ENABLE_OnPush_2 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 157;
@@ -277,7 +277,7 @@ object TX_ENABLE_OnPush_2 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -286,10 +286,10 @@ object TX_ENABLE_OnPush_2 ( Object __EventInfo__ )
 object TX_DISABLE_OnPush_3 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 161;
@@ -303,7 +303,7 @@ object TX_DISABLE_OnPush_3 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -312,10 +312,10 @@ object TX_DISABLE_OnPush_3 ( Object __EventInfo__ )
 object RX_ENABLE_OnPush_4 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 165;
@@ -329,7 +329,7 @@ object RX_ENABLE_OnPush_4 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -338,10 +338,10 @@ object RX_ENABLE_OnPush_4 ( Object __EventInfo__ )
 object RX_DISABLE_OnPush_5 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 169;
@@ -355,7 +355,7 @@ object RX_DISABLE_OnPush_5 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -364,10 +364,10 @@ object RX_DISABLE_OnPush_5 ( Object __EventInfo__ )
 object RX_UNICAST_ON_OnPush_6 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 173;
@@ -381,7 +381,7 @@ object RX_UNICAST_ON_OnPush_6 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -390,10 +390,10 @@ object RX_UNICAST_ON_OnPush_6 ( Object __EventInfo__ )
 object RX_UNICAST_OFF_OnPush_7 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 177;
@@ -407,7 +407,7 @@ object RX_UNICAST_OFF_OnPush_7 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -416,10 +416,10 @@ object RX_UNICAST_OFF_OnPush_7 ( Object __EventInfo__ )
 object RELAY_1_ON_OnPush_8 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 182;
@@ -434,7 +434,7 @@ object RELAY_1_ON_OnPush_8 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -443,10 +443,10 @@ object RELAY_1_ON_OnPush_8 ( Object __EventInfo__ )
 object RELAY_1_OFF_OnPush_9 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 187;
@@ -460,7 +460,7 @@ object RELAY_1_OFF_OnPush_9 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -469,10 +469,10 @@ object RELAY_1_OFF_OnPush_9 ( Object __EventInfo__ )
 object RELAY_2_ON_OnPush_10 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 192;
@@ -486,7 +486,7 @@ object RELAY_2_ON_OnPush_10 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -495,10 +495,10 @@ object RELAY_2_ON_OnPush_10 ( Object __EventInfo__ )
 object RELAY_2_OFF_OnPush_11 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 197;
@@ -512,7 +512,7 @@ object RELAY_2_OFF_OnPush_11 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -521,10 +521,10 @@ object RELAY_2_OFF_OnPush_11 ( Object __EventInfo__ )
 object PORT_ON_OnPush_12 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 202;
@@ -539,7 +539,7 @@ object PORT_ON_OnPush_12 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -548,10 +548,10 @@ object PORT_ON_OnPush_12 ( Object __EventInfo__ )
 object PORT_OFF_OnPush_13 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 207;
@@ -566,7 +566,7 @@ object PORT_OFF_OnPush_13 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -575,10 +575,10 @@ object PORT_OFF_OnPush_13 ( Object __EventInfo__ )
 object REBOOT_OnPush_14 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 212;
@@ -593,7 +593,7 @@ object REBOOT_OnPush_14 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -602,14 +602,14 @@ object REBOOT_OnPush_14 ( Object __EventInfo__ )
 object SET_STREAM_OnChange_15 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
-        CrestronString VALUE;
+        CrestronString COMMAND;
         // A 16-character buffer holds "set:" and the largest accepted number, "set:32767".
-        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 16, this ) ;
+        COMMAND  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 16, this ) ;
         
         
         __context__.SourceCodeLine = 219;
@@ -625,9 +625,9 @@ object SET_STREAM_OnChange_15 ( Object __EventInfo__ )
         
         __context__.SourceCodeLine = 225;
         // For example, SET_STREAM = 42 gives "set:42".
-        MakeString ( VALUE , "set:{0:d}", (ushort)SET_STREAM  .UshortValue) ; 
+        MakeString ( COMMAND , "set:{0:d}", SET_STREAM  .UshortValue) ; 
         __context__.SourceCodeLine = 226;
-        N4000 . SendCommand ( VALUE . ToString() ) ; 
+        N4000 . SendCommand ( COMMAND . ToString() ) ; 
         
         
     }
@@ -637,7 +637,7 @@ object SET_STREAM_OnChange_15 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -646,13 +646,13 @@ object SET_STREAM_OnChange_15 ( Object __EventInfo__ )
 object AUDIO_GAIN_L_OnChange_16 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
-        CrestronString VALUE;
-        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this ) ;
+        CrestronString COMMAND;
+        COMMAND  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this ) ;
         
         
         __context__.SourceCodeLine = 233;
@@ -669,9 +669,9 @@ object AUDIO_GAIN_L_OnChange_16 ( Object __EventInfo__ )
         __context__.SourceCodeLine = 239;
         // For example, 75 gives "setSettings:adcLeftGain:75". A 32-character buffer covers the
         // longest form, 27 characters.
-        MakeString ( VALUE , "setSettings:adcLeftGain:{0:d}", (ushort)AUDIO_GAIN_L  .UshortValue) ; 
+        MakeString ( COMMAND , "setSettings:adcLeftGain:{0:d}", AUDIO_GAIN_L  .UshortValue) ; 
         __context__.SourceCodeLine = 240;
-        N4000 . SendCommand ( VALUE . ToString() ) ; 
+        N4000 . SendCommand ( COMMAND . ToString() ) ; 
         
         
     }
@@ -681,7 +681,7 @@ object AUDIO_GAIN_L_OnChange_16 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -690,13 +690,13 @@ object AUDIO_GAIN_L_OnChange_16 ( Object __EventInfo__ )
 object AUDIO_GAIN_R_OnChange_17 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
-        CrestronString VALUE;
-        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this ) ;
+        CrestronString COMMAND;
+        COMMAND  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this ) ;
         
         
         __context__.SourceCodeLine = 247;
@@ -710,9 +710,9 @@ object AUDIO_GAIN_R_OnChange_17 ( Object __EventInfo__ )
         
         __context__.SourceCodeLine = 253;
         // For example, 100 gives "setSettings:adcRightGain:100", 28 characters, which fits in 32.
-        MakeString ( VALUE , "setSettings:adcRightGain:{0:d}", (ushort)AUDIO_GAIN_R  .UshortValue) ; 
+        MakeString ( COMMAND , "setSettings:adcRightGain:{0:d}", AUDIO_GAIN_R  .UshortValue) ; 
         __context__.SourceCodeLine = 254;
-        N4000 . SendCommand ( VALUE . ToString() ) ; 
+        N4000 . SendCommand ( COMMAND . ToString() ) ; 
         
         
     }
@@ -722,7 +722,7 @@ object AUDIO_GAIN_R_OnChange_17 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -731,13 +731,13 @@ object AUDIO_GAIN_R_OnChange_17 ( Object __EventInfo__ )
 object LINE_OUT_L_OnChange_18 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
-        CrestronString VALUE;
-        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this ) ;
+        CrestronString COMMAND;
+        COMMAND  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this ) ;
         
         
         __context__.SourceCodeLine = 261;
@@ -752,9 +752,9 @@ object LINE_OUT_L_OnChange_18 ( Object __EventInfo__ )
         
         __context__.SourceCodeLine = 267;
         // For example, 50 gives "lovolleft:50".
-        MakeString ( VALUE , "lovolleft:{0:d}", (ushort)LINE_OUT_L  .UshortValue) ; 
+        MakeString ( COMMAND , "lovolleft:{0:d}", LINE_OUT_L  .UshortValue) ; 
         __context__.SourceCodeLine = 268;
-        N4000 . SendCommand ( VALUE . ToString() ) ; 
+        N4000 . SendCommand ( COMMAND . ToString() ) ; 
         
         
     }
@@ -764,7 +764,7 @@ object LINE_OUT_L_OnChange_18 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -773,13 +773,13 @@ object LINE_OUT_L_OnChange_18 ( Object __EventInfo__ )
 object LINE_OUT_R_OnChange_19 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
-        CrestronString VALUE;
-        VALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this ) ;
+        CrestronString COMMAND;
+        COMMAND  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this ) ;
         
         
         __context__.SourceCodeLine = 276;
@@ -793,9 +793,9 @@ object LINE_OUT_R_OnChange_19 ( Object __EventInfo__ )
         
         __context__.SourceCodeLine = 282;
         // For example, 50 gives "lovolright:50".
-        MakeString ( VALUE , "lovolright:{0:d}", (ushort)LINE_OUT_R  .UshortValue) ; 
+        MakeString ( COMMAND , "lovolright:{0:d}", LINE_OUT_R  .UshortValue) ; 
         __context__.SourceCodeLine = 283;
-        N4000 . SendCommand ( VALUE . ToString() ) ; 
+        N4000 . SendCommand ( COMMAND . ToString() ) ; 
         
         
     }
@@ -805,7 +805,7 @@ object LINE_OUT_R_OnChange_19 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -814,10 +814,10 @@ object LINE_OUT_R_OnChange_19 ( Object __EventInfo__ )
 object CUSTOMCOMMAND_OnChange_20 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 289;
@@ -833,7 +833,7 @@ object CUSTOMCOMMAND_OnChange_20 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -842,10 +842,10 @@ object CUSTOMCOMMAND_OnChange_20 ( Object __EventInfo__ )
 object DYNAMIC_IP_ADDRESS_OnChange_21 ( Object __EventInfo__ )
 
     { 
-    SignalEventArgs __globalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__globalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 294;
@@ -861,7 +861,7 @@ object DYNAMIC_IP_ADDRESS_OnChange_21 ( Object __EventInfo__ )
     }
     finally
     {
-        ObjectFinallyHandler( __globalEventArgs__ );
+        ObjectFinallyHandler( __SignalEventArg__ );
     }
     return this;
     
@@ -900,11 +900,11 @@ public void ONDEVICECONNECTED ( object __sender__ )
 public void ONN4321ATCSTATE ( object __sender__ )
 
     { 
-    // MSG is sized 1024 so the "RX_MODEL: " prefix plus a model string of up to 255 characters
+    // MESSAGE is sized 1024 so the "RX_MODEL: " prefix plus a model string of up to 255 characters
     // fits without truncation.
     N4321ATCEventArgs args = (N4321ATCEventArgs)__sender__;
-    CrestronString MSG;
-    MSG  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this ) ;
+    CrestronString MESSAGE;
+    MESSAGE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this ) ;
     
     try
     {
@@ -921,9 +921,9 @@ public void ONN4321ATCSTATE ( object __sender__ )
             } 
         
         __context__.SourceCodeLine = 314;
-        MakeString ( MSG , "RX_MODEL: {0}", args.Model ) ; 
+        MakeString ( MESSAGE , "RX_MODEL: {0}", args.Model ) ; 
         __context__.SourceCodeLine = 315;
-        LOG (  __context__ , MSG) ; 
+        LOG (  __context__ , MESSAGE) ; 
         __context__.SourceCodeLine = 317;
         // Each string output is driven only when the cached copy differs. Repeated polls with the
         // same values then do not re-send the serial signal to the rest of the program.
