@@ -253,10 +253,10 @@ namespace UserModule_SYTEMEX_N4321D
         object CONNECT_OnPush_0(Object __EventInfo__)
         
             { 
-            SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 154;
                 // INIT runs only once READY is 1. A push during the start-up delay does nothing,
                 // and nothing retries it later.
@@ -269,7 +269,7 @@ namespace UserModule_SYTEMEX_N4321D
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -278,10 +278,10 @@ namespace UserModule_SYTEMEX_N4321D
     object CONNECT_OnRelease_1(Object __EventInfo__)
     
         { 
-        SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             __context__.SourceCodeLine = 160;
             // Stop is called first. CONNECTED is then cleared locally, so the panel shows
             // disconnected without waiting for a device event.
@@ -292,7 +292,7 @@ namespace UserModule_SYTEMEX_N4321D
             
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
@@ -300,17 +300,17 @@ namespace UserModule_SYTEMEX_N4321D
 object TX_ENABLE_OnPush_2(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 166;
         N4000 . SendCommand ( "txenable" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -318,17 +318,17 @@ object TX_ENABLE_OnPush_2(Object __EventInfo__)
 object TX_DISABLE_OnPush_3(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 170;
         N4000 . SendCommand ( "txdisable" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -336,17 +336,17 @@ object TX_DISABLE_OnPush_3(Object __EventInfo__)
 object RX_ENABLE_OnPush_4(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 174;
         N4000 . SendCommand ( "rxenable" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -354,17 +354,17 @@ object RX_ENABLE_OnPush_4(Object __EventInfo__)
 object RX_DISABLE_OnPush_5(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 178;
         N4000 . SendCommand ( "rxdisable" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -372,17 +372,17 @@ object RX_DISABLE_OnPush_5(Object __EventInfo__)
 object RX_UNICAST_ON_OnPush_6(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 182;
         N4000 . SendCommand ( "RXenableUnicast:on" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -390,17 +390,17 @@ object RX_UNICAST_ON_OnPush_6(Object __EventInfo__)
 object RX_UNICAST_OFF_OnPush_7(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 186;
         N4000 . SendCommand ( "RXenableUnicast:off" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -408,17 +408,17 @@ object RX_UNICAST_OFF_OnPush_7(Object __EventInfo__)
 object PELSABEX_MUTE_ON_OnPush_8(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 190;
         N4000 . SendCommand ( "setSettings:pelsabexAudioOut:mute" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -426,17 +426,17 @@ object PELSABEX_MUTE_ON_OnPush_8(Object __EventInfo__)
 object PELSABEX_MUTE_OFF_OnPush_9(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 194;
         N4000 . SendCommand ( "setSettings:pelsabexAudioOut:unmute" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -444,17 +444,17 @@ object PELSABEX_MUTE_OFF_OnPush_9(Object __EventInfo__)
 object DANTE_MUTE_ON_OnPush_10(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 198;
         N4000 . SendCommand ( "setSettings:danteAudioOut:mute" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -462,17 +462,17 @@ object DANTE_MUTE_ON_OnPush_10(Object __EventInfo__)
 object DANTE_MUTE_OFF_OnPush_11(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 202;
         N4000 . SendCommand ( "setSettings:danteAudioOut:unmute" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -480,17 +480,17 @@ object DANTE_MUTE_OFF_OnPush_11(Object __EventInfo__)
 object ANALOG_INPUT_ROUTE_PELSABEX_OnPush_12(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 206;
         N4000 . SendCommand ( "setSettings:setAnalogIn:pcmTX" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -498,17 +498,17 @@ object ANALOG_INPUT_ROUTE_PELSABEX_OnPush_12(Object __EventInfo__)
 object ANALOG_INPUT_ROUTE_DANTEOUT_OnPush_13(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 210;
         N4000 . SendCommand ( "setSettings:setAnalogIn:danteTX" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -516,17 +516,17 @@ object ANALOG_INPUT_ROUTE_DANTEOUT_OnPush_13(Object __EventInfo__)
 object ANALOG_INPUT_ROUTE_NONE_OnPush_14(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 214;
         N4000 . SendCommand ( "setSettings:setAnalogIn:none" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -534,10 +534,10 @@ object ANALOG_INPUT_ROUTE_NONE_OnPush_14(Object __EventInfo__)
 object ANALOG_INPUT_ROUTE_ALL_OnPush_15(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 218;
         // Selecting "all" sends both single routes, one after the other. Each command adds one
         // destination, so the order of the two does not matter to the result shown.
@@ -548,7 +548,7 @@ object ANALOG_INPUT_ROUTE_ALL_OnPush_15(Object __EventInfo__)
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -556,17 +556,17 @@ object ANALOG_INPUT_ROUTE_ALL_OnPush_15(Object __EventInfo__)
 object PELSABEX_RX_ROUTE_ANALOG_OnPush_16(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 223;
         N4000 . SendCommand ( "setSettings:setPCMRX:analogOut" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -574,17 +574,17 @@ object PELSABEX_RX_ROUTE_ANALOG_OnPush_16(Object __EventInfo__)
 object PELSABEX_RX_ROUTE_DANTEOUT_OnPush_17(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 228;
         N4000 . SendCommand ( "setSettings:setPCMRX:danteTX" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -592,17 +592,17 @@ object PELSABEX_RX_ROUTE_DANTEOUT_OnPush_17(Object __EventInfo__)
 object PELSABEX_RX_ROUTE_NONE_OnPush_18(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 233;
         N4000 . SendCommand ( "setSettings:setPCMRX:none" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -610,10 +610,10 @@ object PELSABEX_RX_ROUTE_NONE_OnPush_18(Object __EventInfo__)
 object PELSABEX_RX_ROUTE_ALL_OnPush_19(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 238;
         // Both receive routes are sent in turn to select "all"; there is no single combined
         // command.
@@ -624,7 +624,7 @@ object PELSABEX_RX_ROUTE_ALL_OnPush_19(Object __EventInfo__)
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -632,17 +632,17 @@ object PELSABEX_RX_ROUTE_ALL_OnPush_19(Object __EventInfo__)
 object DANTE_RX_ROUTE_ANALOG_OnPush_20(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 244;
         N4000 . SendCommand ( "setSettings:setDanteRX:analogOut" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -650,17 +650,17 @@ object DANTE_RX_ROUTE_ANALOG_OnPush_20(Object __EventInfo__)
 object DANTE_RX_ROUTE_PELSABEX_OnPush_21(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 249;
         N4000 . SendCommand ( "setSettings:setDanteRX:pcmTX" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -668,17 +668,17 @@ object DANTE_RX_ROUTE_PELSABEX_OnPush_21(Object __EventInfo__)
 object DANTE_RX_ROUTE_NONE_OnPush_22(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 254;
         N4000 . SendCommand ( "setSettings:setDanteRX:none" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -686,10 +686,10 @@ object DANTE_RX_ROUTE_NONE_OnPush_22(Object __EventInfo__)
 object DANTE_RX_ROUTE_ALL_OnPush_23(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 259;
         // Both Dante receive routes are sent in turn to give the "all" selection.
         N4000 . SendCommand ( "setSettings:setDanteRX:analogOut" ) ; 
@@ -699,7 +699,7 @@ object DANTE_RX_ROUTE_ALL_OnPush_23(Object __EventInfo__)
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -707,17 +707,17 @@ object DANTE_RX_ROUTE_ALL_OnPush_23(Object __EventInfo__)
 object RELAY_1_ON_OnPush_24(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 265;
         N4000 . SendCommand ( "setSettings:relay1State:close" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -725,17 +725,17 @@ object RELAY_1_ON_OnPush_24(Object __EventInfo__)
 object RELAY_1_OFF_OnPush_25(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 270;
         N4000 . SendCommand ( "setSettings:relay1State:open" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -743,17 +743,17 @@ object RELAY_1_OFF_OnPush_25(Object __EventInfo__)
 object RELAY_2_ON_OnPush_26(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 275;
         N4000 . SendCommand ( "setSettings:relay2State:close" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -761,17 +761,17 @@ object RELAY_2_ON_OnPush_26(Object __EventInfo__)
 object RELAY_2_OFF_OnPush_27(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 280;
         N4000 . SendCommand ( "setSettings:relay2State:open" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -779,17 +779,17 @@ object RELAY_2_OFF_OnPush_27(Object __EventInfo__)
 object LOW_POWER_MODE_ON_OnPush_28(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 285;
         N4000 . SendCommand ( "setSettings:lowPowerMode:on" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -797,17 +797,17 @@ object LOW_POWER_MODE_ON_OnPush_28(Object __EventInfo__)
 object LOW_POWER_MODE_OFF_OnPush_29(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 290;
         N4000 . SendCommand ( "setSettings:lowPowerMode:off" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -815,10 +815,10 @@ object LOW_POWER_MODE_OFF_OnPush_29(Object __EventInfo__)
 object PORT_ON_OnPush_30(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 295;
         // Turning the port on is done by clearing its shutdown flag, so PORT_ON sends "off".
         N4000 . SendCommand ( "setSettings:shutdownPort1:off" ) ; 
@@ -826,7 +826,7 @@ object PORT_ON_OnPush_30(Object __EventInfo__)
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -834,10 +834,10 @@ object PORT_ON_OnPush_30(Object __EventInfo__)
 object PORT_OFF_OnPush_31(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 300;
         // Turning the port off sets the shutdown flag, so PORT_OFF sends "on".
         N4000 . SendCommand ( "setSettings:shutdownPort1:on" ) ; 
@@ -845,7 +845,7 @@ object PORT_OFF_OnPush_31(Object __EventInfo__)
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -853,17 +853,17 @@ object PORT_OFF_OnPush_31(Object __EventInfo__)
 object SETTINGS_LOCK_ON_OnPush_32(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 305;
         N4000 . SendCommand ( "settingslock:on" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -871,17 +871,17 @@ object SETTINGS_LOCK_ON_OnPush_32(Object __EventInfo__)
 object SETTINGS_LOCK_OFF_OnPush_33(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 310;
         N4000 . SendCommand ( "settingslock:off" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -889,17 +889,17 @@ object SETTINGS_LOCK_OFF_OnPush_33(Object __EventInfo__)
 object REBOOT_OnPush_34(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 316;
         N4000 . SendCommand ( "setSettings:reboot:reboot" ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -907,14 +907,14 @@ object REBOOT_OnPush_34(Object __EventInfo__)
 object SET_STREAM_OnChange_35(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        CrestronString __command__;
-        __command__  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 16, this );
+        CrestronString COMMAND;
+        COMMAND  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 16, this );
         
         
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 323;
         // The stream number is converted through int, but values above 32767 are refused. The
         // stream value therefore stays within a signed 16-bit range; for example, 40000 is logged
@@ -929,14 +929,14 @@ object SET_STREAM_OnChange_35(Object __EventInfo__)
         
         __context__.SourceCodeLine = 329;
         // The command has the form "set:<n>"; for example, stream 12 gives "set:12".
-        __command__ . UpdateValue ( "set:" + Functions.ItoA (  (int) ( SET_STREAM  .UshortValue ) )  ) ; 
+        COMMAND . UpdateValue ( "set:" + Functions.ItoA (  (int) ( SET_STREAM  .UshortValue ) )  ) ; 
         __context__.SourceCodeLine = 330;
-        N4000 . SendCommand ( __command__ .ToString() ) ; 
+        N4000 . SendCommand ( COMMAND .ToString() ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -944,16 +944,16 @@ object SET_STREAM_OnChange_35(Object __EventInfo__)
 object AUDIO_GAIN_L_OnChange_36(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        CrestronString __command__;
+        CrestronString COMMAND;
         // 32 characters holds the longest command built here, "setSettings:adcRightGain:100",
         // which is 28 characters.
-        __command__  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this );
+        COMMAND  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this );
         
         
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 337;
         // Gain is accepted only from 0 to 100. Any larger ushort is traced and ignored, so the
         // device never receives an out-of-range level. An input of 0 is valid and is sent.
@@ -968,14 +968,14 @@ object AUDIO_GAIN_L_OnChange_36(Object __EventInfo__)
         __context__.SourceCodeLine = 343;
         // The command has the form "setSettings:adcLeftGain:<n>"; for example, 75 gives
         // "setSettings:adcLeftGain:75".
-        __command__ . UpdateValue ( "setSettings:adcLeftGain:" + Functions.ItoA (  (int) ( AUDIO_GAIN_L  .UshortValue ) )  ) ; 
+        COMMAND . UpdateValue ( "setSettings:adcLeftGain:" + Functions.ItoA (  (int) ( AUDIO_GAIN_L  .UshortValue ) )  ) ; 
         __context__.SourceCodeLine = 344;
-        N4000 . SendCommand ( __command__ .ToString() ) ; 
+        N4000 . SendCommand ( COMMAND .ToString() ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -983,14 +983,14 @@ object AUDIO_GAIN_L_OnChange_36(Object __EventInfo__)
 object AUDIO_GAIN_R_OnChange_37(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        CrestronString __command__;
-        __command__  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this );
+        CrestronString COMMAND;
+        COMMAND  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this );
         
         
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 351;
         // This is the same 0–100 range rule as the left channel. Left and right are validated and
         // sent independently.
@@ -1003,14 +1003,14 @@ object AUDIO_GAIN_R_OnChange_37(Object __EventInfo__)
             }
         
         __context__.SourceCodeLine = 357;
-        __command__ . UpdateValue ( "setSettings:adcRightGain:" + Functions.ItoA (  (int) ( AUDIO_GAIN_R  .UshortValue ) )  ) ; 
+        COMMAND . UpdateValue ( "setSettings:adcRightGain:" + Functions.ItoA (  (int) ( AUDIO_GAIN_R  .UshortValue ) )  ) ; 
         __context__.SourceCodeLine = 358;
-        N4000 . SendCommand ( __command__ .ToString() ) ; 
+        N4000 . SendCommand ( COMMAND .ToString() ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -1018,14 +1018,14 @@ object AUDIO_GAIN_R_OnChange_37(Object __EventInfo__)
 object LINE_OUT_L_OnChange_38(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        CrestronString __command__;
-        __command__  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this );
+        CrestronString COMMAND;
+        COMMAND  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this );
         
         
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 365;
         // Line-out level is limited to 0–100. Out-of-range values are traced and no command is
         // sent.
@@ -1039,14 +1039,14 @@ object LINE_OUT_L_OnChange_38(Object __EventInfo__)
         
         __context__.SourceCodeLine = 371;
         // The command has the form "lovolleft:<n>"; for example, 50 gives "lovolleft:50".
-        __command__ . UpdateValue ( "lovolleft:" + Functions.ItoA (  (int) ( LINE_OUT_L  .UshortValue ) )  ) ; 
+        COMMAND . UpdateValue ( "lovolleft:" + Functions.ItoA (  (int) ( LINE_OUT_L  .UshortValue ) )  ) ; 
         __context__.SourceCodeLine = 372;
-        N4000 . SendCommand ( __command__ .ToString() ) ; 
+        N4000 . SendCommand ( COMMAND .ToString() ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -1054,14 +1054,14 @@ object LINE_OUT_L_OnChange_38(Object __EventInfo__)
 object LINE_OUT_R_OnChange_39(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        CrestronString __command__;
-        __command__  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this );
+        CrestronString COMMAND;
+        COMMAND  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this );
         
         
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 380;
         // This is the same 0–100 rule as the left line-out channel.
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt(LINE_OUT_R  .UshortValue > 100))  ) ) 
@@ -1073,14 +1073,14 @@ object LINE_OUT_R_OnChange_39(Object __EventInfo__)
             }
         
         __context__.SourceCodeLine = 386;
-        __command__ . UpdateValue ( "lovolright:" + Functions.ItoA (  (int) ( LINE_OUT_R  .UshortValue ) )  ) ; 
+        COMMAND . UpdateValue ( "lovolright:" + Functions.ItoA (  (int) ( LINE_OUT_R  .UshortValue ) )  ) ; 
         __context__.SourceCodeLine = 387;
-        N4000 . SendCommand ( __command__ .ToString() ) ; 
+        N4000 . SendCommand ( COMMAND .ToString() ) ; 
         
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -1088,10 +1088,10 @@ object LINE_OUT_R_OnChange_39(Object __EventInfo__)
 object CUSTOMCOMMAND_OnChange_40(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 393;
         // The string is passed through unchanged. Its format must be a device command like those
         // sent elsewhere in this module.
@@ -1100,7 +1100,7 @@ object CUSTOMCOMMAND_OnChange_40(Object __EventInfo__)
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -1108,10 +1108,10 @@ object CUSTOMCOMMAND_OnChange_40(Object __EventInfo__)
 object DYNAMIC_IP_ADDRESS_OnChange_41(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__SENDEVENTPARAMS__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__SENDEVENTPARAMS__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 398;
         // This only replaces the stored address; it does not reconnect. The new address is used on
         // the next CONNECT push. Until then, events from the device still connected carry the old
@@ -1121,7 +1121,7 @@ object DYNAMIC_IP_ADDRESS_OnChange_41(Object __EventInfo__)
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SPLS_TMPVAR__SENDEVENTPARAMS__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -1153,10 +1153,10 @@ public void ONDEVICECONNECTED (  object __sender__ )
     
 public void ONN4321DSTATE (  object __sender__ )
     { N4321DEventArgs ARGS = (N4321DEventArgs)__sender__;
-    CrestronString __SPLS_TMPVAR__STATE__;
+    CrestronString MESSAGE;
     // The 1024-character buffer only holds the "RX_MODEL: " log line built from the reported
     // model.
-    __SPLS_TMPVAR__STATE__  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+    MESSAGE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
     
     
     try
@@ -1172,9 +1172,9 @@ public void ONN4321DSTATE (  object __sender__ )
             }
         
         __context__.SourceCodeLine = 418;
-        __SPLS_TMPVAR__STATE__  .UpdateValue ( "RX_MODEL: " + ARGS.Model  ) ; 
+        MESSAGE  .UpdateValue ( "RX_MODEL: " + ARGS.Model  ) ; 
         __context__.SourceCodeLine = 419;
-        LOG (  __context__ , __SPLS_TMPVAR__STATE__) ; 
+        LOG (  __context__ , MESSAGE) ; 
         __context__.SourceCodeLine = 421;
         // Identity strings are cached so the string outputs are updated only when the device
         // reports a different value, not on every poll.
